@@ -1,0 +1,9 @@
+namespace FaceRecognition.Model.ReadSense
+{
+    /// <summary>
+    /// Empty subclass that reuses the FaceHoursData shape for ReadSense.
+    /// </summary>
+    public class HoursData : FaceHoursData
+    {
+    }
+}

@@ -1,0 +1,26 @@
+namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
+{
+    using EVMETOR.ESHOP5.Application.Core;
+    using EVMETOR.ESHOP5.Entity;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Default layout for the "RptGuideExtractReception" report, with one row per reception record
+    /// showing sales, head-count commission, fees and agency.
+    /// </summary>
+    public class RptGuideExtractReception : IColumnSettings
+    {
+        /// <summary>
+        /// orderIndex values here are not unique. guide_name, record_no and reception_no all use 1,
+        /// and person_extract_amt and other_fee both use 6, so the list order decides the sequence
+        /// among equal values.
+        /// </summary>
+        public List<t_sys_grid_column_setting> Get()
+        {
+            // record_no is the widest column at 150. Every money column uses the "amount"
+            // formatter, aligns right and is 90 wide, while person_num is a right-aligned count at
+            // 80 with no formatter. The agency code and name come last, at orderIndex 10 and 11.
+            return new List<t_sys_grid_column_setting>() { new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="guide_no",title="导游编码",width=new int?(80),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(0),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="guide_name",title="导游名称",width=new int?(100),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(1),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="record_no",title="接待记录号",width=new int?(150),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(1),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="reception_no",title="接待单号",width=new int?(100),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(1),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="sale_amt",title="销售金额",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(2),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="sale_extract_amt",title="销售提成金额",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(3),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="person_num",title="人数",width=new int?(80),align="right",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(4),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="person_price",title="人头费",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(5),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="person_extract_amt",title="人头提成金额",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(6),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="other_fee",title="临时费用",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(6),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="all_extract_amt",title="合计提成金额",width=new int?(90),align="right",halign="center",formatter="amount",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(7),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="contact_person",title="联系人",width=new int?(100),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(8),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="phone",title="电话",width=new int?(100),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(9),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="agency_no",title="旅行社编码",width=new int?(80),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(10),editable="",operId=""}, new t_sys_grid_column_setting() { flag="RptGuideExtractReception",field="agency_name",title="旅行社名称",width=new int?(100),align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex=new int?(11),editable="",operId=""} };
+        }
+    }
+}

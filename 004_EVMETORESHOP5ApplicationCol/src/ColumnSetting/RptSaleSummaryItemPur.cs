@@ -1,0 +1,255 @@
+using System.Collections.Generic;
+using EVMETOR.ESHOP5.Entity;
+
+
+namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
+{
+    /// <summary>
+    /// Column layout for sales by item with purchase history: branch, main supplier, item details,
+    /// sold quantity and purchase receipt figures.
+    /// </summary>
+    public class RptSaleSummaryItemPur : IColumnSettings
+    {
+        /// <summary>
+        /// Builds a new list on every call, so a caller may change it freely.
+        /// </summary>
+        public List<t_sys_grid_column_setting> Get()
+        {
+            // Entries are listed in display order. The first five all carry orderIndex 0, so their
+            // relative order here is the only order they have.
+            List<t_sys_grid_column_setting> list = new List<t_sys_grid_column_setting>{
+            new t_sys_grid_column_setting
+            {
+                // Twelve entries share this flag. A renamed class needs every one of them updated.
+                flag="RptSaleSummaryItemPur",
+                field="branch_no",
+                title="分店编码",
+                width=80,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=0,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="branch_name",
+                title="分店名称",
+                width=100,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=0,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="main_supcust",
+                title="主供应商编码",
+                width=60,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=0,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="sup_name",
+                title="主供应商名称",
+                width=80,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=0,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="item_no",
+                title="货号",
+                width=109,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=0,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="item_name",
+                title="品名",
+                width=196,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=1,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="item_size",
+                title="规格",
+                width=60,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=2,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="unit_no",
+                title="单位",
+                width=45,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=3,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="so_qty",
+                title="销售数量",
+                width=80,
+                align="right",
+                halign="center",
+                formatter="qty",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=5,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="last_date",
+                title="最近采购收货时间",
+                width=105,
+                align="right",
+                halign="center",
+                formatter="datetime",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=30,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="pursum_qty",
+                title="总采购收货量",
+                width=80,
+                align="left",
+                halign="center",
+                formatter="qty",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=31,
+                editable="",
+                operId="",
+            },
+            new t_sys_grid_column_setting
+            {
+                flag="RptSaleSummaryItemPur",
+                field="memo",
+                title="采购收货单品备注汇总",
+                width=105,
+                align="left",
+                halign="center",
+                formatter="",
+                editor="",
+                sortable="1",
+                hidden="0",
+                checkbox="0",
+                isPrint="1",
+                styler="",
+                orderIndex=32,
+                editable="",
+                operId="",
+            },
+            };
+            // Twelve columns, all visible and printed, none editable.
+            return list;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using EVMETOR.ESHOP5.Application.Core;
+using System.Collections.Generic;
+using EVMETOR.ESHOP5.Application.Col.PublicService;
+
+namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
+{
+    /// <summary>
+    /// Default print columns for stock analysis by brand. It matches the branch layout except for
+    /// the two key columns.
+    /// </summary>
+    public class RptStockQueryBrandAnalyze : IPrintSettings
+    {
+
+        /// <summary>
+        /// 品牌库存分析 RptStockQueryBrandAnalyze
+        /// </summary>
+        public List<PrintGridColumnDTO> Get()
+        {
+            List<PrintGridColumnDTO> ret = new List<PrintGridColumnDTO>() {
+                new PrintGridColumnDTO() {
+                     // The non-tax amount column at orderIndex 40 sorts after the keys (0, 1) and
+                     // the figures (2 to 4).
+                     temp_no = -1M, field = "item_brand", title = "品牌编码", hidden = false, width = 80, orderIndex = 0, align = "left", halign = "center", formatter = "", sum = "0"
+                },
+                new PrintGridColumnDTO() {
+                     temp_no = -1M, field = "item_brandname", title = "品牌名称", hidden = false, width = 120, orderIndex = 1, align = "left", halign = "center", formatter = "", sum = "0"
+                },
+                new PrintGridColumnDTO() {
+                     temp_no = -1M, field = "cost_price", title = "成本价", hidden = false, width = 100, orderIndex = 2, align = "right", halign = "center", formatter = "amount", sum = "0"
+                },
+                new PrintGridColumnDTO() {
+                     temp_no = -1M, field = "stock_qty", title = "库存数量", hidden = false, width = 120, orderIndex = 3, align = "right", halign = "center", formatter = "qty", sum = "0"
+                },
+                new PrintGridColumnDTO() {
+                     temp_no = -1M, field = "stock_amt", title = "库存金额", hidden = false, width = 150, orderIndex = 4, align = "right", halign = "center", formatter = "amount", sum = "0"
+                },
+                new PrintGridColumnDTO() {
+                     temp_no = -1M, field = "nottax_amt", title = "不含税库存金额", hidden = false, width = 150, orderIndex = 40, align = "right", halign = "center", formatter = "amount", sum = "0"
+                }
+            };
+
+            // Six columns are returned unchanged.
+            return ret;
+        }
+    }
+}
