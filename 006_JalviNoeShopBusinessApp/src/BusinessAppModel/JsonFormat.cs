@@ -1,0 +1,3 @@
+namespace JalviNo.eShop.BusinessAppModel.JsonFormat
+{
+}
