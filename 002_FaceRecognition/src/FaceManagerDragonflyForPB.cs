@@ -650,9 +650,6 @@ namespace FaceRecognition
         private static string GetApkVersion(string path)
         {
             string androidManifestName = "AndroidManifest.xml";
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.CheckFileExists = true;
-            openFileDialog1.ShowDialog();
 
             // AndroidManifest.xml is extracted from the APK and written to a file of the same name
             // in the current working directory. It is then read back from there.
@@ -995,7 +992,7 @@ namespace FaceRecognition
             }
         }
 
-        private void DragonflyCancelPB()
+        public override MainRefMsgForPB DragonflyCancelPB()
         {
             Action _action = () =>
             {
@@ -1004,6 +1001,9 @@ namespace FaceRecognition
                 AliTinyAPI.AsyncSend2Com(5, String.Empty);
             };
             _action.BeginInvoke(null, null);
+            MainRefMsgForPB mrChild = new MainRefMsgForPB();
+            mrChild.status = true;
+            return mrChild;
         }
 
         private static string _aliPayCode = string.Empty;

@@ -10,7 +10,6 @@ using System.Drawing;
 using System.IO;
 using Emgu.CV.CvEnum;
 using FaceRecognition.Common;
-using Emgu.CV.Util;
 using Emgu.CV.Structure;
 using FaceRecognition.Properties;
 

@@ -7,6 +7,7 @@ using ZenvariaOrionDll.TradeServer;
 using Newtonsoft.Json.Linq;
 using OrionUIPortal;
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -163,6 +164,11 @@ namespace FaceRecognition
         string _url = string.Empty;
 
         /// <summary>
+        /// 摄像头地址（appSettings 的 MicroCameraV2Host，未配置时为 10.1.0.100）
+        /// </summary>
+        string _host = ConfigurationManager.AppSettings["MicroCameraV2Host"] ?? "10.1.0.100";
+
+        /// <summary>
         /// 开启摄像头
         /// </summary>
         private void btn_open_Click(object sender, EventArgs e)
@@ -174,7 +180,7 @@ namespace FaceRecognition
                 try
                 {
                     //获取摄像头固件版本
-                    string result = HttpClient.SendData(ModelType.ReadSense, "http://10.1.0.100:11181/getDeviceVersion");
+                    string result = HttpClient.SendData(ModelType.ReadSense, "http://" + _host + ":11181/getDeviceVersion");
                 }
                 catch (Exception ex)
                 {
@@ -187,7 +193,7 @@ namespace FaceRecognition
                 // Starts the once-a-second clearing of Img_flag; see Timer_Delay_Tick.
                 Timer_Delay.Interval = 1000;
                 Timer_Delay.Enabled = true;
-                _url = "rtsp://10.1.0.100/stream1";
+                _url = "rtsp://" + _host + "/stream1";
                 // Set before the Capture is created so Emgu CV does not use OpenCL for the frame
                 // work that follows.
                 CvInvoke.UseOpenCL = false;
@@ -353,7 +359,7 @@ namespace FaceRecognition
         {
             // The handler is attached before Connect so no push is missed. Start-Track is sent
             // only after Connect returns.
-            ws = new WebSocket("ws://10.1.0.100:11181/RS/Track");
+            ws = new WebSocket("ws://" + _host + ":11181/RS/Track");
             ws.OnMessage += (sender, e) =>
             {
                 #region 处理注册视频追踪推送过来的数据
@@ -527,7 +533,7 @@ namespace FaceRecognition
         {
             // Uses the same endpoint as the tracking socket but sends Start-Recognition. The
             // handler is again attached before Connect.
-            wsReg = new WebSocket("ws://10.1.0.100:11181/RS/Track");
+            wsReg = new WebSocket("ws://" + _host + ":11181/RS/Track");
             wsReg.OnMessage += (sender, e) =>
             {
                 #region 处理刷脸注册、刷脸会员推送过来的数据

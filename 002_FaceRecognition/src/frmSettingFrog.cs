@@ -210,7 +210,7 @@ namespace FaceRecognition
                                 this.cmb_DeviceType.SelectedIndex = 1;
                                 this.lbl_ipAddress.Visible = true;
                                 this.txt_ipAddress.Visible = true;
-                                this.txt_ipAddress.Text = _settingDataEx.ipAddress;
+                                this.txt_ipAddress.InputText = _settingDataEx.ipAddress;
                                 this.lblSn.Visible = false;
                                 this.txtSn.Visible = false;
                                 this.lblAppId.Visible = false;
@@ -237,7 +237,7 @@ namespace FaceRecognition
                                 this.cmb_DeviceType.SelectedIndex = 3;
                                 this.lbl_ipAddress.Visible = true;
                                 this.txt_ipAddress.Visible = true;
-                                this.txt_ipAddress.Text = _settingDataEx.ipAddress;
+                                this.txt_ipAddress.InputText = _settingDataEx.ipAddress;
                                 this.lblSn.Visible = false;
                                 this.txtSn.Visible = false;
                                 this.lblAppId.Visible = false;
@@ -346,7 +346,7 @@ namespace FaceRecognition
                             this.cmb_DeviceType.SelectedIndex = 1;
                             this.lbl_ipAddress.Visible = true;
                             this.txt_ipAddress.Visible = true;
-                            this.txt_ipAddress.Text = _settingDataEx.ipAddress;
+                            this.txt_ipAddress.InputText = _settingDataEx.ipAddress;
                             break;
                         case @"AliDragonfly":
                             this.lbl_ipAddress.Visible = false;
@@ -357,7 +357,7 @@ namespace FaceRecognition
                             this.cmb_DeviceType.SelectedIndex = 3;
                             this.lbl_ipAddress.Visible = true;
                             this.txt_ipAddress.Visible = true;
-                            this.txt_ipAddress.Text = _settingDataEx.ipAddress;
+                            this.txt_ipAddress.InputText = _settingDataEx.ipAddress;
                             break;
                         default:
                             this.lbl_ipAddress.Visible = false;
@@ -406,12 +406,12 @@ namespace FaceRecognition
                     currentSetting.DeviceType = ModelTypeNew.NONE;
                     break;
             }
-            dicSetting.Add("ipAddress", this.txt_ipAddress.Text);
+            dicSetting.Add("ipAddress", this.txt_ipAddress.InputText);
             dicSetting.Add("SN", this.txtSn.InputText);
             dicSetting.Add("appid", this.txtAppid.InputText);
             dicSetting.Add("memberTemplateId", this.txtMemberTemplateId.InputText);
             dicSetting.Add("pid", this.txtPid.InputText);
-            currentSetting.ipAddress = this.txt_ipAddress.Text;
+            currentSetting.ipAddress = this.txt_ipAddress.InputText;
             if (!isPBCalling)
             {
                 // FSettingData is assigned before saving, so it holds the new values even when

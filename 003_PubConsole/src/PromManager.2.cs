@@ -62,11 +62,11 @@ namespace PubConsole
                             bool test = SIIniFile.GetLocalSysParam("weixin", "member_code_test", "false", sIniFilePath) == "true";
                             if (test)
                             {
-                                url1 = "https://test.cloudchain.example/api/SupplyChain/ListSupplyAccounts";
+                                url1 = CloudChainUrl(true) + "/api/SupplyChain/ListSupplyAccounts";
                             }
                             else
                             {
-                                url1 = "https://cloudchain.example/api/SupplyChain/ListSupplyAccounts";
+                                url1 = CloudChainUrl(false) + "/api/SupplyChain/ListSupplyAccounts";
                             }
                             System.Net.WebClient wc1 = new System.Net.WebClient();
                             wc1.Headers["Content-Type"] = "application/json";
@@ -134,7 +134,7 @@ namespace PubConsole
                     }
 
                     //调用云链消息方式
-                    string url2 = "https://cloudchain.example/api/SupplyChain/SendMpMessage";
+                    string url2 = CloudChainUrl(false) + "/api/SupplyChain/SendMpMessage";
                     Dictionary<string, string> data1 = new Dictionary<string, string>()
                     {
                         { "first",first },

@@ -1,25 +1,15 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Compression;
-using ThoughtWorks.QRCode.Codec;
-using System.Data.SQLite;
 using System.Web;
 using PubConsole;
-using PubConsole.DAL;
-using PubConsole.DBConn;
 
-using PubConsole.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PubConsole.SPA;
-using PrintProcessor;
-using PubConsole.Controls;
 using System.Runtime.InteropServices.ComTypes;
 using System.Timers;
-using MConnectionFactory;
 using System.Diagnostics.Contracts;
 using System.Collections.Concurrent;
-using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.CSharp.RuntimeBinder;
 
 

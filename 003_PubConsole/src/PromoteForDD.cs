@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PubPos;
-using Pelnoro.Encrypt;
 using System.Data;
 using System.Linq;
-using ThoughtWorks.QRCode.Codec;
-using PubClass;
-using ShopComm;
 
 namespace PubConsole
 {

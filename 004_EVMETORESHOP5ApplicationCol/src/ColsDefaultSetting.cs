@@ -8,8 +8,6 @@ using System.Web.Hosting;
 using Newtonsoft.Json;
 using EVMETOR.ESHOP5.Application.Core;
 using EVMETOR.ESHOP5.Entity;
-using JalviNo.eShop.FrameWorkLib.Base;
-using EVMETOR.ESHOP5.Application.Core.CustomerExtends;
 
 namespace EVMETOR.ESHOP5.Application.Col
 {

@@ -173,6 +173,10 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             {
                 _borderColor = Color.Gray;
             }
+            else
+            {
+                _borderColor = Color.Red;
+            }
             // Centre the box vertically. With Height 20 and a 14px box: Y = 10 - 7 = 3.
             int Height = this.Height;
             Rectangle rBox = new Rectangle(_Margin, Height / 2 - _BoxSize.Height / 2, _BoxSize.Width, _BoxSize.Height);

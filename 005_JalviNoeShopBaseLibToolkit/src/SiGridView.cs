@@ -5,6 +5,7 @@ using JalviNo.eShop.BaseLib.Toolkit.Style;
 using System.Drawing;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace JalviNo.eShop.BaseLib.Toolkit
@@ -176,6 +177,9 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             // An empty list returns before Clear, so the grid's existing columns are kept.
             if (this.Columns.Count <= 0) return;
             MyDataGrid.Columns.Clear();
+            // order sets the on-screen position: the columns are added sorted by it (a stable
+            // sort, so equal orders keep their list position).
+            List<GridViewColumn> Columns = this.Columns.OrderBy(c => c.order).ToList();//显示顺序
             DataGridViewColumn DtGrdCol = new DataGridViewColumn();
             for (int i = 0; i < Columns.Count; i++)
             {
@@ -197,9 +201,6 @@ namespace JalviNo.eShop.BaseLib.Toolkit
                 // unique per list.
                 DtGrdCol.DataPropertyName = Columns[i].field; //绑定   
                 DtGrdCol.Name = Columns[i].field;  //设置列名   
-                // order sets the on-screen position. List position decides the order in which
-                // columns are added.
-                DtGrdCol.DisplayIndex = Columns[i].order;//显示顺序   
                 DtGrdCol.SortMode = DataGridViewColumnSortMode.Automatic;//是否排序   
                 DtGrdCol.HeaderText = Columns[i].title;  //设置列标题  
 

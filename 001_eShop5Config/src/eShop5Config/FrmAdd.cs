@@ -547,7 +547,7 @@ namespace eShop5Config
                     installedApp.CustomerName = item.Add[11].Value;
                     installedApp.BindingTime = item.Add[12].Value;
                     installedApp.ServiceDisplayName = item.Add[13].Value;
-                    installedApp.RegisterInfo = item.Add[14].Value;
+                    installedApp.RegisterInfo = item.Add[16].Value;
                     installedApps.Add(installedApp);
                 }
                 //按照产品名称排序

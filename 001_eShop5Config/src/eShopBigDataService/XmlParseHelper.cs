@@ -14,8 +14,8 @@ namespace eShopBigDataService
     public class XmlParseHelper : IDisposable
     {
         /// <summary>
-        /// This path is static and shared by every instance, so the file-path constructor and
-        /// Dispose change it for all instances, not just their own.
+        /// This path is static and shared by every instance, so the file-path constructor
+        /// changes it for all instances, not just its own.
         /// </summary>
         private static string XML_PATH = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), GlobalVar.AppServiceFilename + ".xml");
         private XmlDocument _doc;
@@ -171,7 +171,7 @@ namespace eShopBigDataService
         {
             XmlNode Products = SelectSingleNode("AppSet/ProductSet");
             XmlNodeList Productslst = Products.ChildNodes;
-            foreach (XmlNode item in Productslst)
+            foreach (XmlNode item in Productslst.Cast<XmlNode>().ToList())
             {
                 string key = GetNodeAttribute(item, "Key");
                 string value = GetNodeAttribute(item, "Value");
@@ -372,15 +372,10 @@ namespace eShopBigDataService
 
         }
         /// <summary>
-        /// Only drops references; the document holds no open file handle. Clearing the static path
-        /// also affects every other instance.
+        /// Only drops references; the document holds no open file handle.
         /// </summary>
         public void Dispose()
         {
-            if (XML_PATH != null)
-            {
-                XML_PATH = null;
-            }
             if (_doc != null)
             {
                 _doc = null;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using EVMETOR.ESHOP5.Entity;
-using EVMETOR.ESHOP5.Entity.Base;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using EVMETOR.ESHOP5.Entity;
 using EVMETOR.ESHOP5.Domain;
-using EVMETOR.ESHOP5.Entity.DTO;
-using EVMETOR.ESHOP5.Application.Core.Utility;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {

@@ -3,8 +3,6 @@ using Newtonsoft.Json;
 using System.Transactions;
 using System.Data.Common;
 
-using EVMETOR.EFW.Common;
-using EVMETOR.EFW.TA.Utility;
 
 using EVMETOR.ESHOP5.Domain;
 using EVMETOR.ESHOP5.Entity;

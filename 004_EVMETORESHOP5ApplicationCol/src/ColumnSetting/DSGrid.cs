@@ -8,7 +8,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
     /// string, so a new column added here must use "DSGrid" as well or it will not belong to this
     /// set.
     /// </summary>
-    public class DSGrid : EVMETOR.ESHOP5.Application.Col.ColumnSetting.IColumnSettings
+    public class DSGrid : IColumnSettings
     {
         public List<t_sys_grid_column_setting> Get()
         {

@@ -1,7 +1,3 @@
-using JalviNo.eShop.Core;
-using JalviNo.eShop.Framework;
-using JalviNo.eShop.Framework.Query.Object.Filter;
-using JalviNo.eShop.Framework.Query.Object.FilterIntervalConditions;
 using JalviNo.eShop.FrameWorkLib;
 using EVMETOR.ESHOP5.Entity;
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
     /// Default layout for the quantity limit grid. Its flag is "DyQtyLimit", not the class name, so
     /// lookups must use that string.
     /// </summary>
-    public class DyQtyLimitGrid : EVMETOR.ESHOP5.Application.Col.ColumnSetting.IColumnSettings
+    public class DyQtyLimitGrid : IColumnSettings
     {
         public List<t_sys_grid_column_setting> Get()
         {

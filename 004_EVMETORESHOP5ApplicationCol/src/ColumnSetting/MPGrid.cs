@@ -6,7 +6,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
     /// <summary>
     /// Default layout for the multi-unit price change sheet grid, flagged "MPGrid".
     /// </summary>
-    public class MPGrid : EVMETOR.ESHOP5.Application.Col.ColumnSetting.IColumnSettings
+    public class MPGrid : IColumnSettings
     {
         public List<t_sys_grid_column_setting> Get()
         {

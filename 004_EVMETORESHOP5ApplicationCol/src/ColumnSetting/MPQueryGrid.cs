@@ -7,7 +7,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
     /// Default layout for the multi-unit price change query grid, flagged "MPQueryGrid". Every
     /// column is sortable and none has an editor, so this grid is read-only.
     /// </summary>
-    public class MPQueryGrid : EVMETOR.ESHOP5.Application.Col.ColumnSetting.IColumnSettings
+    public class MPQueryGrid : IColumnSettings
     {
         public List<t_sys_grid_column_setting> Get()
         {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EVMETOR.ESHOP5.Domain.LogicObject;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {

@@ -3,7 +3,6 @@ using JalviNo.eShop;
 using JalviNo.eShop.FrameWorkLib;
 using EVMETOR.ESHOP5.Application.Core;
 using EVMETOR.ESHOP5.Entity;
-using JalviNo.eShop.LogUtil;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {

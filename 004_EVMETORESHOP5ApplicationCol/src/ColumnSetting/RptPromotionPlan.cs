@@ -1,13 +1,7 @@
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting {
     using System.Collections.Generic;
-    using JalviNo.eShop.FrameWorkLib.CodeBuilds;
-    using JalviNo.eShop.FrameWorkLib.CrossCutting;
-    using EVMETOR.ESHOP5.Infrastructure;
     using EVMETOR.ESHOP5.Domain;
-    using EVMETOR.ESHOP5.Domain.Repository;
     using EVMETOR.ESHOP5.Entity;
-    using EVMETOR.ESHOP5.Infrastructure.CrossCutting;
-    using JalviNo.eShop.FrameWorkLib.CrossCutting.Extensions;
 
 	/// <summary>
 	/// Default column layout for the store-level promotion plan report. Every row spells out all

@@ -2,16 +2,7 @@ using System.Linq.Expressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using JalviNo.eShop.FrameWorkLib;
-using JalviNo.eShop.FrameWorkLib.Utilities;
 using EVMETOR.ESHOP5.Entity;
-using EVMETOR.ESHOP5.Domain.Interface;
-using EVMETOR.ESHOP5.Domain.Repository;
-using EVMETOR.ESHOP5.Domain.Service;
-using EVMETOR.ESHOP5.Services;
-using EVMETOR.ESHOP5.Services.Interfaces.Common;
-using EVMETOR.ESHOP5.Services.Interfaces.Common.Service;
-using EVMETOR.ESHOP5.Application.Core.Command;
-using EVMETOR.ESHOP5.Application.Core.DTO;
 using System.Collections.Generic;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting

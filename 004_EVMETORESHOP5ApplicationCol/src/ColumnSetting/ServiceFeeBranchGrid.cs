@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using EVMETOR.ESHOP5.Domain.Contract.ParamContract;
 using EVMETOR.ESHOP5.Entity;
-using JalviNo.FrameWork_New.Helpers;
 
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {

@@ -1,6 +1,5 @@
 using EVMETOR.ESHOP5.Application.Core;
 using System.Collections.Generic;
-using EVMETOR.ESHOP5.Application.Col.PublicService;
 
 namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
 {

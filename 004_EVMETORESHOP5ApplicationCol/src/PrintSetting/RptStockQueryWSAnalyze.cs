@@ -1,6 +1,5 @@
 using EVMETOR.ESHOP5.Application.Core;
 using System.Collections.Generic;
-using EVMETOR.ESHOP5.Application.Col.PublicService;
 using EVMETOR.ESHOP5.Domain.Admin.Contract;
 using JalviNo.eShop.FrameWorkLib.Components;
 

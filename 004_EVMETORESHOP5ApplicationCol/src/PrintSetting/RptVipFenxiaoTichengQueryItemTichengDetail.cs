@@ -17,99 +17,99 @@ namespace EVMETOR.ESHOP5.Application.Col.PrintSetting {
         /// change it freely. The branch code is 80 wide here, compared with 100 in the grouped
         /// layouts.
         /// </summary>
-        public System.Collections.Generic.List<EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO> Get() {
+        public System.Collections.Generic.List<PrintGridColumnDTO> Get() {
             // deduct_rate here is titled as rate, amount or points. For that reason it uses the
             // right-aligned "amount" formatter rather than "percent". deduct_amt likewise holds
             // either an amount or points. The push_way column beside them shows which kind
             // applies, so read the two values together with it.
-            var temp = new List<EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO>() {
+            var temp = new List<PrintGridColumnDTO>() {
                        
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "branch_no", title = "分店编码",  hidden = false, width = 80, orderIndex=0
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "branch_no", title = "分店编码",  hidden = false, width = 80, orderIndex=0
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "branch_name", title = "分店名称",  hidden = false, width = 100, orderIndex=1 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "branch_name", title = "分店名称",  hidden = false, width = 100, orderIndex=1 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "card_id", title = "会员ID",  hidden = false, width = 100, orderIndex=2 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "card_id", title = "会员ID",  hidden = false, width = 100, orderIndex=2 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "card_no", title = "会员卡号",  hidden = false, width = 100, orderIndex=3 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "card_no", title = "会员卡号",  hidden = false, width = 100, orderIndex=3 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "vip_name", title = "会员名称",  hidden = false, width = 100, orderIndex=4 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "vip_name", title = "会员名称",  hidden = false, width = 100, orderIndex=4 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "card_type", title = "卡等级",  hidden = false, width = 100, orderIndex=5 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "card_type", title = "卡等级",  hidden = false, width = 100, orderIndex=5 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "item_no", title = "货号",  hidden = false, width = 100, orderIndex=6 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "item_no", title = "货号",  hidden = false, width = 100, orderIndex=6 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "item_name", title = "品名",  hidden = false, width = 100, orderIndex=7 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "item_name", title = "品名",  hidden = false, width = 100, orderIndex=7 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "unit_no", title = "单位",  hidden = false, width = 80, orderIndex=8 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "unit_no", title = "单位",  hidden = false, width = 80, orderIndex=8 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "item_size", title = "规格",  hidden = false, width = 100, orderIndex=9 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "item_size", title = "规格",  hidden = false, width = 100, orderIndex=9 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "plan_no", title = "单号",  hidden = false, width = 140, orderIndex=10 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "plan_no", title = "单号",  hidden = false, width = 140, orderIndex=10 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "sale_qty", title = "销售数量",  hidden = false, width = 80, orderIndex=11 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "sale_qty", title = "销售数量",  hidden = false, width = 80, orderIndex=11 
                     , align = "right", halign = "center", formatter = "qty", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "sale_amt", title = "销售金额",  hidden = false, width = 80, orderIndex=12 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "sale_amt", title = "销售金额",  hidden = false, width = 80, orderIndex=12 
                     , align = "right", halign = "center", formatter = "amount", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "push_way", title = "提成方式",  hidden = false, width = 80, orderIndex=13 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "push_way", title = "提成方式",  hidden = false, width = 80, orderIndex=13 
                     , align = "left", halign = "center", formatter = "", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "deduct_rate", title = "比率/金额/积分",  hidden = false, width = 80, orderIndex=14 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "deduct_rate", title = "比率/金额/积分",  hidden = false, width = 80, orderIndex=14 
                     , align = "right", halign = "center", formatter = "amount", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "deduct_amt", title = "提成金额/积分",  hidden = false, width = 80, orderIndex=15 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "deduct_amt", title = "提成金额/积分",  hidden = false, width = 80, orderIndex=15 
                     , align = "right", halign = "center", formatter = "amount", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "up_father1_deduct_amt", title = "一级分销提成",  hidden = false, width = 80, orderIndex=16 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "up_father1_deduct_amt", title = "一级分销提成",  hidden = false, width = 80, orderIndex=16 
                     , align = "right", halign = "center", formatter = "amount", sum = "0"
                     
                 },
                 
-                 new EVMETOR.ESHOP5.Application.Core.PrintGridColumnDTO() { temp_no = -1,  field = "up_father2_deduct_amt", title = "二级分销提成",  hidden = false, width = 80, orderIndex=17 
+                 new PrintGridColumnDTO() { temp_no = -1,  field = "up_father2_deduct_amt", title = "二级分销提成",  hidden = false, width = 80, orderIndex=17 
                     , align = "right", halign = "center", formatter = "amount", sum = "0"
                     
                 },

@@ -1,5 +1,4 @@
 using EVMETOR.ESHOP5.Application.Core;
-using EVMETOR.ESHOP5.Domain.Model;
 using System.Collections.Generic;
 
 namespace EVMETOR.ESHOP5.Application.Col.PrintSetting

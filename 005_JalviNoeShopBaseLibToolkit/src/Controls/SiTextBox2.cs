@@ -216,7 +216,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit.Controls
 			Graphics g = pe.Graphics;
 			GDIHelper.InitializeGraphics(g);
 			Rectangle boxRect = new Rectangle(tableContent.Location, tableContent.Size);
-			boxRect = new Rectangle(Location, Size);
+			boxRect = new Rectangle(Point.Empty, Size);
 			DrawBorder(g, boxRect);
 		}
 

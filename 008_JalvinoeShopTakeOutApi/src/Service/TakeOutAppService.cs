@@ -1,14 +1,9 @@
 using Dapper;
 using Newtonsoft.Json;
-using Jalvino.eShop.TakeOutApi.Common;
 using Jalvino.eShop.TakeOutApi.Dto;
-using Jalvino.eShop.TakeOutApi.Util;
 using Jalvino.eShop.TaskOutLib;
 using Jalvino.eShop.TaskOutLib.Dto;
 using Jalvino.eShop.TaskOutLib.Dto.WMDto;
-using Jalvino.eShop.TaskOutLib.WM;
-using Jalvino.Repository;
-using Jalvino.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -238,9 +233,9 @@ where len(branch_no)=4
                         new_item1.spec_name = sku_sub.spec_name;
 
                         // Matches an existing row by platform item id plus spec id; a missing spec
-                        // id on the stored row compares as an empty string, so a platform sku with
-                        // a null spec id matches a stored row with an empty one.
-                        ItemSku chk_item1 = new_item_sku_list.Where(a => a.EItemId == new_item1.custom_sku_id && a.ESpecId.TryStr("") == new_item1.sku_spec_id).FirstOrDefault();
+                        // id on either side compares as an empty string, so a platform sku with a
+                        // null spec id matches its stored row.
+                        ItemSku chk_item1 = new_item_sku_list.Where(a => a.EItemId == new_item1.custom_sku_id && a.ESpecId.TryStr("") == new_item1.sku_spec_id.TryStr("")).FirstOrDefault();
                         if (chk_item1 == null)
                         {
                             add_items.Add(new_item1);

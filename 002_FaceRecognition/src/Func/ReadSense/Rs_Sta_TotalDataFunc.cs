@@ -389,9 +389,7 @@ namespace FaceRecognition.Func.ReadSense
                         }
                         else
                         {
-                            // This message matches the age stage's wording, so a gender failure is
-                            // reported with the same text as an age failure.
-                            funcResult.Msg = "获取年龄分部数据失败";
+                            funcResult.Msg = "获取性别分部数据失败";
                         }
                     }
 

@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using EVMETOR.ESHOP5.Entity;
 
-namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting.Implement
+namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {
     /// <summary>
-    /// Multi-select transaction-type picker. It is declared in the Implement sub-namespace, unlike
-    /// its sibling classes, so code that references it by namespace needs that path.
+    /// Multi-select transaction-type picker.
     /// </summary>
     public class BaseSelectTransTypeGridMany : IColumnSettings
     {

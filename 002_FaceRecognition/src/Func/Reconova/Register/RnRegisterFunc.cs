@@ -11,7 +11,7 @@ namespace FaceRecognition.Func.Reconova.Register
     {
         /// <summary>
         /// Registers a member from a captured face. Status becomes Success only when the platform
-        /// returns a non-empty customerNo, and Data is never filled.
+        /// returns a non-empty customerNo, which Data carries as the FaceID.
         /// </summary>
         internal override FuncResult<FaceData> Func(VipAndSetData param)
         {
@@ -82,6 +82,7 @@ namespace FaceRecognition.Func.Reconova.Register
                 {
                     if (data != null && !string.IsNullOrEmpty(data.data.customerNo))
                     {
+                        funcResult.Data = new FaceData() { FaceID = data.data.customerNo, PicUrl = param.VipData.PicUrl };
                         funcResult.Status = FuncResultStatus.Success;
                     }
                     else

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Jalvino.eShop.TakeOutApi.WebApiApplication" Language="C#" %>

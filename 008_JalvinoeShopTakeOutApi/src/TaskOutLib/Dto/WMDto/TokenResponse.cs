@@ -1,0 +1,9 @@
+using System;
+
+namespace Jalvino.eShop.TaskOutLib.Dto.WMDto
+{
+    public class TokenResponse
+    {
+        public String token { get; set; }
+    }
+}
