@@ -3,16 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 
-using System.Data.SQLite;
-using SinoSoft01.SSControl;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Data.SqlClient;
-using Microsoft.Reporting.WinForms;
-using ThoughtWorks.QRCode.Codec;
-using JalviNo.QrLogin.Client.Helper;
-using JalviNo.QrLogin.Client.Bll;
 using Newtonsoft.Json;
-using bd;
 
 namespace PubConsole
 {
@@ -854,7 +846,7 @@ namespace PubConsole
                     }
                     #endregion
                 }
-                else if ("MGB/MGC/MIB/MIC/MLB/MLC/MRB/MRC/MSB/MSC/MGM/MIM/MLM/MRM/MSM/MPB/MPC/MPM/MAB/MAC/MAM/MQB/MQC/MQM/MMM/MHB/MHC/MHM".IndexOf(_currentRuleNo) >= 0)
+                else if ("MGB/MGC/MIB/MIC/MLB/MLC/MRB/MRC/MSB/MSC/MGM/MIM/MLM/MRM/MSM/MPB/MPC/MPM/MAB/MAC/MAM/MQB/MQC/MQM/MMM/MHB/MHC/MHM/MVB/MVC/MVM".IndexOf(_currentRuleNo) >= 0)
                 {
                     #region  多件/多类多品牌促销
 
@@ -1019,7 +1011,7 @@ namespace PubConsole
                                 Row_idVal = 1;
                             }
                             // For the B variants each row's brand is read, otherwise its category.
-                            if ("MGB/MIB/MLB/MRB/MSB/MPB/MAB/MQB/MHB" .IndexOf(_currentRuleNo) >= 0)
+                            if ("MGB/MIB/MLB/MRB/MSB/MPB/MAB/MQB/MHB/MVB" .IndexOf(_currentRuleNo) >= 0)
                             {
                                 sItemFlag = "BRAND";
                                 sItemNo = SISString.Str2Str(this.ucData.DgvData.DtSource.Rows[i]["brand_no"].ToString());

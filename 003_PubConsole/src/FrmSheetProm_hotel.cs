@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using PubConsole.Bll;
-using PubConsole.Entity;
 using PubPlugin;
 using PubConsole.ExControl;
 namespace PubConsole

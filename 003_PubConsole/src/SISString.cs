@@ -23,5 +23,38 @@ namespace PubConsole
             int.TryParse(str, out int result);
             return result;
         }
+
+        /// <summary>
+        /// 去掉首尾空白（null 为空串）
+        /// </summary>
+        public static string Str2Str(string str)
+        {
+            return str == null ? string.Empty : str.Trim();
+        }
+
+        /// <summary>
+        /// 转为数值（不能转换时为 0）
+        /// </summary>
+        public static decimal TryDec(object obj)
+        {
+            decimal.TryParse(TryStr(obj), out decimal result);
+            return result;
+        }
+
+        /// <summary>
+        /// 转为日期（不能转换时为 defaultValue）
+        /// </summary>
+        public static DateTime TryDateTime(object obj, DateTime defaultValue)
+        {
+            return DateTime.TryParse(TryStr(obj), out DateTime result) ? result : defaultValue;
+        }
+
+        /// <summary>
+        /// 转为日期（不能转换时为 null）
+        /// </summary>
+        public static DateTime? TryDateTime(string str)
+        {
+            return DateTime.TryParse(str, out DateTime result) ? result : (DateTime?)null;
+        }
     }
 }

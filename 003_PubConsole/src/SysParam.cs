@@ -31,6 +31,16 @@ namespace PubConsole
         public string StockNo { get; set; }
 
         /// <summary>
+        /// 总部门店编码
+        /// </summary>
+        public string zbBranchNo { get; set; }
+
+        /// <summary>
+        /// 礼券标志：为 1 时送购物券规则不录入赠送金额
+        /// </summary>
+        public string giftFlag { get; set; }
+
+        /// <summary>
         /// 产品编号
         /// </summary>
         public string ProductId { get; set; }

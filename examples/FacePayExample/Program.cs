@@ -14,6 +14,7 @@ namespace FacePayExample
     /// 收银端（POS）的工作：按名字创建刷脸支付管理类，逐个调用其方法并打印结果。
     /// 设备由 stubs/ 中的替身扮演：青蛙/易捷通终端的 HTTP 服务（127.0.0.1:8090，升级包 127.0.0.1:80），蜻蜓串口设备。
     /// 用法: FacePayExample.exe [settings] [frog] [ejeton] [dragonfly]   （不带参数时全部执行）
+    /// 人脸识别平台（Recognition.cs）: FacePayExample.exe recognition，或其中的单个作业（keys setting face-usb ...）
     /// </summary>
     public static class Program
     {
@@ -32,7 +33,10 @@ namespace FacePayExample
                     case "frog": Terminal(new FaceManagerForgForPB(), "YOUR_AES_KEY"); break;
                     case "ejeton": Terminal(new FaceManagerEjetonForPB(), "YOUR_DEVICE_AES_KEY"); break;
                     case "dragonfly": Dragonfly(); break;
-                    default: Console.WriteLine("unknown job " + job); return 1;
+                    case "recognition": foreach (var j in Recognition.Jobs) { Console.WriteLine("== " + j); Recognition.Run(j); } break;
+                    default:
+                        if (Array.IndexOf(Recognition.Jobs, job) >= 0) { Recognition.Run(job); break; }
+                        Console.WriteLine("unknown job " + job); return 1;
                 }
             }
             return 0;
@@ -166,14 +170,10 @@ namespace FacePayExample
                 Print(name + ".PayIdentityPB", manager.PayIdentityPB(1, "wxpay"));
                 if (manager is FaceManagerEjetonForPB)
                     Print(name + ".FaceCodeQueryPB", Poll(manager.FaceCodeQueryPB, r => !string.IsNullOrEmpty(r.UidOrFaceCode), 15));
-                else
-                    Print(name + ".FaceCodeQueryPB", manager.FaceCodeQueryPB());
                 Print(name + ".PayQueryPB", Poll(manager.PayQueryPB, r => r.status));
                 Print(name + ".FaceCodeCleanPB", manager.FaceCodeCleanPB());
                 Print(name + ".VipChargePB", manager.VipChargePB(Charge()));
                 Print(name + ".FaceDisablePB", manager.FaceDisablePB());
-                Print(name + ".PhoneQueryOpenPB", manager.PhoneQueryOpenPB());
-                Print(name + ".DragonflyCancelPB", manager.DragonflyCancelPB());
                 Console.WriteLine("  terminal: installed APK {0}, settings {1}, items {2}, member {3}, face button disabled {4}",
                     terminal.AppVersion, terminal.Settings.Count, terminal.Items?.Count(), terminal.Vip?["vip_no"], terminal.FaceDisabled);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Data;
 using System.Data.Common;
 using System.IO;
 using System.Windows.Forms;
@@ -17,6 +16,7 @@ namespace PromManagerExample
     ///   CreateDb                      建立示例数据库（stubs/SqlServer，库结构 sql/*.sql 与 seed.sql）
     ///   DESEncrypt=文本  ElecPoster=json  SendMpMessage=json   PromManager 的接口
     ///   DQ=json  DD=json              促销计算（json：sale 销售行，plans 方案，cur 当前行序号，vipType，byVipPrice，cardId）
+    ///   Edit=单号,操作                打开促销方案编辑窗口 FrmSheetProm（操作 C 复制为新方案，其他为修改），关闭窗口后继续
     /// </summary>
     public static class Program
     {
@@ -61,7 +61,7 @@ namespace PromManagerExample
                         Application.DoEvents();
                         foreach (Form form in Application.OpenForms)
                         {
-                            Console.WriteLine("  window \"" + form.Text + "\" at " + form.Location + (Form.ActiveForm == form ? " (active)" : ""));
+                            Console.WriteLine("  window \"" + form.Text + "\" at " + form.Location + (form.Visible ? "" : " (hidden)"));
                         }
                         break;
                     case "SendMpMessage":
@@ -71,6 +71,10 @@ namespace PromManagerExample
                     case "DQ":
                     case "DD":
                         Promote(call, JObject.Parse(arg));
+                        break;
+                    case "Edit":
+                        string[] plan = arg.Split(',');
+                        Application.Run(new FrmSheetProm(SpContext.GetMcContext(), plan[0], plan[1]));
                         break;
                     default:
                         Console.WriteLine("unknown call: " + call);
@@ -111,13 +115,18 @@ namespace PromManagerExample
             {
                 conn.ConnectionString = cs.ConnectionString;
                 conn.Open();
-                DbCommand cmd = conn.CreateCommand();
-                cmd.CommandText = "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id";
-                var dt = new DataTable();
-                dt.Load(cmd.ExecuteReader());
-                foreach (DataRow r in dt.Rows)
+                using (DbCommand cmd = conn.CreateCommand())
                 {
-                    Console.WriteLine("  t_msp_mess_flow: " + string.Join(" | ", r.ItemArray));
+                    cmd.CommandText = "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id";
+                    using (DbDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                            object[] values = new object[reader.FieldCount];
+                            reader.GetValues(values);
+                            Console.WriteLine("  t_msp_mess_flow: " + string.Join(" | ", values));
+                        }
+                    }
                 }
             }
         }

@@ -15,8 +15,13 @@ namespace Tests.Part001
     /// <summary>
     /// 001 jobs 1-6: FrmAdd's handlers driven in code under Xvfb, on Mono's registry seeded in a temporary folder.
     /// </summary>
-    public class ConfigToolTests : IDisposable
+    public class ConfigToolTests : IDisposable, IClassFixture<ConfigToolTests.TempFolder>
     {
+        public class TempFolder : IDisposable
+        {
+            public void Dispose() => Directory.Delete(Temp, true);
+        }
+
         const string Uninstall = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
         static readonly string Temp = Path.Combine(Path.GetTempPath(), "p001_" + Guid.NewGuid().ToString("N"));
         static readonly string CfgPath = Path.Combine(Application.StartupPath, GlobalVar.AppDataConfigFilename);
@@ -90,6 +95,9 @@ namespace Tests.Part001
                 }
             };
             timer.Start();
+            // As in the program, work posted back to the window (FrmMask's BackgroundWorker) runs on the window's thread.
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
             {
                 var msg = new Message();
@@ -97,6 +105,7 @@ namespace Tests.Part001
             }
             finally
             {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
                 timer.Dispose();
             }
         }

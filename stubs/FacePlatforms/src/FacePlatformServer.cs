@@ -3,8 +3,9 @@
 // registration, MD5-signed forms) and DeepGlint (face list, register into a repository). One HttpListener on
 // 127.0.0.1 serves them under /readsense/, /reconova/ and /deepglint/ (point face_url / face_url2 there), and face
 // pictures under /pics/. Accounts, devices and the people seen today come from FacePlatforms.json; "visits" are
-// today's captures at a time of day, "live" ones are seen the given seconds before each request. A wrong account or
-// token is refused with 401, an unknown device or shop with 404.
+// today's captures at a time of day (the reports count the whole day's list, the event and face lists only those
+// already past), "live" ones are seen the given seconds before each request. A wrong account or token is refused
+// with 401, an unknown device or shop with 404.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -35,10 +36,10 @@ namespace FacePlatforms
         public IList<JObject> Members { get { lock (_members) return _members.ToList(); } }
 
         /// <param name="port">port on 127.0.0.1</param>
-        /// <param name="dataFile">FacePlatforms.json; default beside this assembly</param>
+        /// <param name="dataFile">FacePlatforms.json; default in the program folder</param>
         public FacePlatformServer(int port, string dataFile = null)
         {
-            dataFile = dataFile ?? Path.Combine(Path.GetDirectoryName(typeof(FacePlatformServer).Assembly.Location), "FacePlatforms.json");
+            dataFile = dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FacePlatforms.json");
             _data = JObject.Parse(File.ReadAllText(dataFile));
             _root = "http://127.0.0.1:" + port + "/";
             _listener.Prefixes.Add(_root);
@@ -164,7 +165,7 @@ namespace FacePlatforms
         private List<Capture> InRange(NameValueCollection q, bool millis = false)
         {
             DateTime from = q["from_date"] != null ? FromUnix(q["from_date"], millis) : DateTime.MinValue;
-            DateTime to = q["to_date"] != null ? FromUnix(q["to_date"], millis) : DateTime.MaxValue;
+            DateTime to = q["to_date"] != null ? FromUnix(q["to_date"], millis) : DateTime.Now;
             return Captures().Where(c => c.At >= from && c.At <= to).ToList();
         }
 
@@ -317,7 +318,7 @@ namespace FacePlatforms
                 {
                     success = "1",
                     message = "成功",
-                    data = Captures().Where(c => c.At.Date == day).OrderBy(c => c.At).Select(c => new
+                    data = Captures().Where(c => c.At.Date == day && c.At <= DateTime.Now).OrderBy(c => c.At).Select(c => new
                     {
                         id = c.Id,
                         msgid = c.PersonId,
@@ -335,7 +336,7 @@ namespace FacePlatforms
                 string pic = f["imagePath"] ?? "";
                 if (!pic.StartsWith("/pics/") || !_data["persons"].Any(p => "/pics/" + (string)p["id"] + ".jpg" == pic))
                     return new { success = "0", message = "抓拍图片不存在", data = (object)null };
-                JObject m = new JObject { ["platform"] = "reconova", ["customerNo"] = "RN" + (Members.Count + 1).ToString("D6"), ["personName"] = f["personName"], ["phone"] = f["phone"], ["imagePath"] = pic };
+                JObject m = new JObject { ["platform"] = "reconova", ["customerNo"] = "RN" + (Members.Count(x => (string)x["platform"] == "reconova") + 1).ToString("D6"), ["personName"] = f["personName"], ["phone"] = f["phone"], ["imagePath"] = pic };
                 lock (_members) _members.Add(m);
                 return new { success = "1", message = "成功", data = new { customerNo = (string)m["customerNo"], personCode = pic, personName = f["personName"] } };
             }
@@ -362,7 +363,7 @@ namespace FacePlatforms
                 if (!dg["repos"].Any(r => (string)r == (string)p["RepoID"])) throw new HttpError(400, "repo not found");
                 JArray images = (JArray)p["Images"];
                 if (images == null || images.Count == 0 || string.IsNullOrEmpty((string)images[0]["URL"])) throw new HttpError(400, "no image");
-                JObject m = new JObject { ["platform"] = "deepglint", ["PersonID"] = "DG" + (Members.Count + 1).ToString("D6"), ["RepoID"] = p["RepoID"], ["Name"] = p["Name"], ["URL"] = images[0]["URL"] };
+                JObject m = new JObject { ["platform"] = "deepglint", ["PersonID"] = "DG" + (Members.Count(x => (string)x["platform"] == "deepglint") + 1).ToString("D6"), ["RepoID"] = p["RepoID"], ["Name"] = p["Name"], ["URL"] = images[0]["URL"] };
                 lock (_members) _members.Add(m);
                 return new { Data = new { PersonID = (string)m["PersonID"] } };
             }

@@ -1,0 +1,10 @@
+namespace PubPlugin
+{
+    /// <summary>
+    /// 比较方式
+    /// </summary>
+    public enum ComparOperators
+    {
+        Like
+    }
+}
