@@ -72,6 +72,17 @@ namespace PubConsole
             }
         }
 
+        /// <summary>
+        /// 数据库服务器版本
+        /// </summary>
+        public string GetServerVersion()
+        {
+            using (DbConnection conn = Open())
+            {
+                return conn.ServerVersion;
+            }
+        }
+
         private DbConnection Open()
         {
             DbConnection conn = _factory.CreateConnection();

@@ -300,6 +300,7 @@ namespace PubConsole
                     Name = col,
                     DataPropertyName = col,
                     HeaderText = ColCaptions[col],
+                    Width = 84,
                     Visible = col != "row_id",
                     ReadOnly = ReadOnlyCols.IndexOf("/" + col + "/") >= 0
                 });

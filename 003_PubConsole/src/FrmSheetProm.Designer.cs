@@ -128,7 +128,7 @@ namespace PubConsole
             int x = 8;
             for (int i = 0; i < audits.Length; i++)
             {
-                int w = i % 2 == 0 ? 70 : 120;
+                int w = i % 2 == 0 ? 70 : 130;
                 AddLabel(auditCaptions[i], x, 151);
                 audits[i].Name = auditNames[i];
                 audits[i].ReadOnly = true;

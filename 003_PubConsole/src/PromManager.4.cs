@@ -44,6 +44,35 @@ namespace PubConsole
         }
 
         /// <summary>
+        /// 安装或升级服务器库的促销与礼券库结构（InitSQL、InitSQL_Gift），每个进程执行一次
+        /// </summary>
+        public string InitDb()
+        {
+            ResultClass rs = new ResultClass();
+            try
+            {
+                SpContext context = SpContext.GetMcContext();
+                if (context.SParam == null)
+                {
+                    rs.ErrorCode = "0";
+                    rs.ErrorMessage = "请先调用类库函数Init初始化！";
+                    LogWriter.WriteLog(rs.ErrorMessage);
+                    return JsonConvert.SerializeObject(rs);
+                }
+                DbInit.Run(context.SParam.dbHelper);
+                rs.ErrorCode = "1";
+                rs.ErrorMessage = "";
+            }
+            catch (Exception ex)
+            {
+                rs.ErrorCode = "0";
+                rs.ErrorMessage = ex.Message;
+                LogWriter.WriteErrLog(ex);
+            }
+            return JsonConvert.SerializeObject(rs);
+        }
+
+        /// <summary>
         /// 云链地址，取自程序配置 appSettings 的 CloudChainUrl / CloudChainTestUrl
         /// （正式环境 https://cloudchain.example，测试环境 https://test.cloudchain.example）
         /// </summary>

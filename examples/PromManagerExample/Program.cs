@@ -13,7 +13,8 @@ namespace PromManagerExample
     /// <summary>
     /// 设计工具的工作：创建 PromManager，调用 Init（参数见 init.json），再依次调用命令行列出的接口
     /// 用法: PromManagerExample.exe [noinit] 调用[=参数] ...   （参数以 @ 开头时读取该文件）
-    ///   CreateDb                      建立示例数据库（stubs/SqlServer，库结构 sql/*.sql 与 seed.sql）
+    ///   CreateDb                      建立示例数据库（stubs/SqlServer，库结构 sql/*.sql 与 seed.sql、seed_plans.sql）
+    ///   NewDb  InitDb                 建立空的服务器库；安装或升级促销与礼券库结构（PromManager.InitDb）
     ///   DESEncrypt=文本  ElecPoster=json  SendMpMessage=json   PromManager 的接口
     ///   DQ=json  DD=json              促销计算（json：sale 销售行，plans 方案，cur 当前行序号，vipType，byVipPrice，cardId）
     ///   Edit=单号,操作                打开促销方案编辑窗口 FrmSheetProm（操作 C 复制为新方案，其他为修改），关闭窗口后继续
@@ -49,9 +50,18 @@ namespace PromManagerExample
                         foreach (string name in new[] { "ServerDB", "LocalDB" })
                         {
                             SqlServerDatabase.Create(ConfigurationManager.ConnectionStrings[name].ConnectionString,
-                                Path.Combine(dir, "sql", "pos_tables.sql"), Path.Combine(dir, "sql", "plan_tables.sql"), Path.Combine(dir, "seed.sql"));
+                                Path.Combine(dir, "sql", "pos_tables.sql"), Path.Combine(dir, "sql", "plan_tables.sql"), Path.Combine(dir, "seed.sql"),
+                                Path.Combine(dir, "sql", "plan_editor_tables.sql"), Path.Combine(dir, "seed_plans.sql"));
                         }
                         Console.WriteLine("CreateDb: done");
+                        break;
+                    case "NewDb":
+                        SqlServerDatabase.Create(ConfigurationManager.ConnectionStrings["ServerDB"].ConnectionString);
+                        Console.WriteLine("NewDb: done");
+                        break;
+                    case "InitDb":
+                        Console.WriteLine("InitDb: " + pm.InitDb());
+                        Print("tables | rules | procedures: ", "select (select count(*) from sysobjects where type = 'U'), (select count(*) from t_pub_plan_rule), (select count(*) from sysobjects where type = 'P')");
                         break;
                     case "DESEncrypt":
                         Console.WriteLine("DESEncrypt: " + pm.DESEncrypt(arg));
@@ -66,7 +76,7 @@ namespace PromManagerExample
                         break;
                     case "SendMpMessage":
                         Console.WriteLine("SendMpMessage: " + pm.SendMpMessage(arg));
-                        PrintMessLog();
+                        Print("t_msp_mess_flow: ", "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id");
                         break;
                     case "DQ":
                     case "DD":
@@ -106,9 +116,9 @@ namespace PromManagerExample
         }
 
         /// <summary>
-        /// 打印消息推送记录表 t_msp_mess_flow 的各行
+        /// 打印服务器库上一个查询的各行
         /// </summary>
-        private static void PrintMessLog()
+        private static void Print(string label, string sql)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ServerDB"];
             using (DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
@@ -117,14 +127,14 @@ namespace PromManagerExample
                 conn.Open();
                 using (DbCommand cmd = conn.CreateCommand())
                 {
-                    cmd.CommandText = "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id";
+                    cmd.CommandText = sql;
                     using (DbDataReader reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
                         {
                             object[] values = new object[reader.FieldCount];
                             reader.GetValues(values);
-                            Console.WriteLine("  t_msp_mess_flow: " + string.Join(" | ", values));
+                            Console.WriteLine("  " + label + string.Join(" | ", values));
                         }
                     }
                 }

@@ -61,7 +61,8 @@ namespace SqlServerStandIn
 
         public override int ExecuteNonQuery()
         {
-            return Ready().ExecuteNonQuery();
+            // 003: a batch of several statements with control flow or DDL runs statement by statement (TSqlBatch.cs).
+            return CommandType == CommandType.Text && TSqlBatch.IsBatch(CommandText) ? TSqlBatch.Run(Ready(), CommandText) : Ready().ExecuteNonQuery();
         }
 
         public override object ExecuteScalar()

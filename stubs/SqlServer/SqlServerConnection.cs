@@ -64,7 +64,7 @@ namespace SqlServerStandIn
             Inner.Open();
             using (var cmd = Inner.CreateCommand())
             {
-                cmd.CommandText = "PRAGMA journal_mode=WAL; PRAGMA busy_timeout=30000;";
+                cmd.CommandText = "PRAGMA busy_timeout=30000";
                 cmd.ExecuteNonQuery();
             }
         }

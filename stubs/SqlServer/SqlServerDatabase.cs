@@ -25,6 +25,7 @@ namespace SqlServerStandIn
             using (var cn = new SqliteConnection("Data Source=" + file + ";Version=3"))
             {
                 cn.Open();
+                Run(cn, "PRAGMA journal_mode=WAL", null, null);
                 Run(cn, "create table " + ProcedureTable + "(name varchar(128) primary key, body text)", null, null);
                 foreach (var script in scriptFiles)
                 {

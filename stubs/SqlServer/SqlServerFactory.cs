@@ -30,6 +30,10 @@
 //   place of @a and @b.
 // - The T-SQL forms that the parts' statements send are rewritten for SQLite by the ordered rules in TSqlRewriter.cs;
 //   add your own forms there.
+// - A batch of several statements with control flow or DDL (003's schema texts: `if [not] exists(…)` guards on
+//   sysobjects / syscolumns / sysindexes, `begin … end`, CREATE TABLE / ALTER TABLE / CREATE INDEX) runs statement by
+//   statement (TSqlBatch.cs). CREATE PROCEDURE / FUNCTION texts in T-SQL are accepted and kept, not run: their bodies
+//   (cursors, table variables, #temp tables) need SQL Server.
 // - Types: a declared column reads as its declared type (int → Int32, real → Double, varchar → String, …); a computed
 //   column's type follows each row's SQLite value, and Dapper/DataTable take the first row's type for all rows. So keep
 //   a computed column's values of one kind: quantities in `real` columns and defaults written 0.0, not 0.
@@ -60,11 +64,6 @@ namespace SqlServerStandIn
         public override DbParameter CreateParameter()
         {
             return new SqliteParameter();
-        }
-
-        public override DbConnectionStringBuilder CreateConnectionStringBuilder()
-        {
-            return new DbConnectionStringBuilder();
         }
     }
 }

@@ -49,9 +49,15 @@ namespace SqlServerStandIn
             Rule(@"(\bjoin\s+\w+\s+(\w+)\s+on\s+\2\.\w+\s*=\s*[\w.@]+\s+and\s+)([a-z_]\w*\s*=)", "$1$2.$3"),
             // 003: sysobjects (name, type: U table, V view, P procedure) → the same columns from SQLite's catalogue
             Rule(@"\bsysobjects\b", "(select name, case type when 'table' then 'U' when 'view' then 'V' end as type from sqlite_master"
-                + " union all select name, 'P' from stand_in_procedure)"),
+                + " where name not like 'sqlite%' and name <> 'stand_in_procedure' union all select name, 'P' from stand_in_procedure)"),
             // 003: convert(char(10), x, 121) (the date part yyyy-mm-dd) → substr(x,1,10)
             Rule(@"\bconvert\s*\(\s*char\s*\(\s*10\s*\)\s*,\s*([^,()]+?)\s*,\s*121\s*\)", "substr($1,1,10)"),
+            // 003: syscolumns (id: the table, name, length: the declared length) and sysindexes (id, name) from SQLite's
+            // catalogue; object_id('t') → 't' (the stand-in's object id of a table is its name)
+            Rule(@"\bsyscolumns\b", "(select m.name as id, p.name as name, cast(substr(p.type, instr(p.type, '(') + 1) as integer) as length"
+                + " from sqlite_master m, pragma_table_info(m.name) p where m.type = 'table')"),
+            Rule(@"\bsysindexes\b", "(select tbl_name as id, name from sqlite_master where type = 'index')"),
+            Rule(@"\bobject_id\s*\(\s*('[^']*')\s*\)", "$1"),
         };
 
         /// <summary>

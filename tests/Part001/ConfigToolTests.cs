@@ -12,14 +12,38 @@ using Xunit;
 
 namespace Tests.Part001
 {
+    /// <summary>Mono's Windows Forms doesn't take windows on several test threads at once: these run alone.</summary>
+    [CollectionDefinition("Part001 windows", DisableParallelization = true)]
+    public class Part001Windows
+    {
+    }
+
     /// <summary>
     /// 001 jobs 1-6: FrmAdd's handlers driven in code under Xvfb, on Mono's registry seeded in a temporary folder.
     /// </summary>
-    public class ConfigToolTests : IDisposable, IClassFixture<ConfigToolTests.TempFolder>
+    [Collection("Part001 windows")]
+    public class ConfigToolTests : IDisposable, IClassFixture<ConfigToolTests.OneRunAtATime>
     {
-        public class TempFolder : IDisposable
+        /// <summary>Test runs at the same time share Application.StartupPath (the test host's folder): one at a time.</summary>
+        public class OneRunAtATime : IDisposable
         {
-            public void Dispose() => Directory.Delete(Temp, true);
+            readonly FileStream _lock;
+
+            public OneRunAtATime()
+            {
+                string file = Path.Combine(Path.GetTempPath(), "p001.lock");
+                for (; _lock == null; System.Threading.Thread.Sleep(200))
+                {
+                    try { _lock = new FileStream(file, FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose); }
+                    catch (IOException) { if (File.GetLastWriteTime(file) < DateTime.Now.AddMinutes(-1)) File.Delete(file); }
+                }
+            }
+
+            public void Dispose()
+            {
+                _lock.Dispose();
+                Directory.Delete(Temp, true);
+            }
         }
 
         const string Uninstall = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
@@ -88,16 +112,14 @@ namespace Tests.Part001
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f == frm || f is FrmMask || _forms.Contains(f) || !f.Visible) continue;
+                    // Only this thread's dialogs: other tests' windows may be open on other threads.
+                    if (f.InvokeRequired || f == frm || f is FrmMask || _forms.Contains(f) || !f.Visible) continue;
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     _messages.Add(text != null ? (string)text.GetValue(f) : f.GetType().Name);
                     if (text == null && answer != null) answer(f); else f.Close();
                 }
             };
             timer.Start();
-            // As in the program, work posted back to the window (FrmMask's BackgroundWorker) runs on the window's thread.
-            var context = System.Threading.SynchronizationContext.Current;
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             try
             {
                 var msg = new Message();
@@ -105,7 +127,6 @@ namespace Tests.Part001
             }
             finally
             {
-                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
                 timer.Dispose();
             }
         }
@@ -156,7 +177,7 @@ namespace Tests.Part001
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     var dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as FolderBrowserDialog;
-                    if (dialog == null) continue;
+                    if (dialog == null || f.InvokeRequired) continue;
                     dialog.SelectedPath = folder;
                     f.DialogResult = DialogResult.OK;
                 }

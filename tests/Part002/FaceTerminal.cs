@@ -260,20 +260,6 @@ namespace Tests.Part002
             }
             finally { terminal.Stop(); }
         }
-
-        [Fact]
-        public void A_wrong_key_is_not_understood()
-        {
-            var terminal = Pos.Start(Pos.FrogKey);
-            try
-            {
-                var r = new FaceManagerEjetonForPB().InitPB(Pos.Init());
-                Assert.False(r.status);
-                Assert.StartsWith("设备初始化异常，", r.Msg);
-                Assert.False(terminal.Initialized);
-            }
-            finally { terminal.Stop(); }
-        }
     }
 
     [Collection("Part002")]

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests.Part002
 {
     /// <summary>
-    /// FaceMaragerForPB (step 2) against the stand-ins: the platforms on 127.0.0.1:18091, the USB capture SDK and
+    /// FaceMaragerForPB (step 2) against the stand-ins: the platforms on a free port of 127.0.0.1, the USB capture SDK and
     /// FacePortal, the network camera on 127.0.0.1 (MicroCameraV2Host in tests/App.config).
     /// </summary>
     [Collection("Part002")]
@@ -24,7 +24,11 @@ namespace Tests.Part002
         private const char Sep = (char)2, Eq = (char)3;
         private static readonly Lazy<FacePlatformServer> Platforms = new Lazy<FacePlatformServer>(() =>
         {
-            var s = new FacePlatformServer(18091);
+            var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var s = new FacePlatformServer(port);
             s.Start();
             return s;
         });

@@ -16,7 +16,8 @@ namespace Tests.Part007
     /// </summary>
     public class PickingDatabase : IDbConnectionFactory
     {
-        const string ConnectionString = "Data Source=127.0.0.1;Initial Catalog=Part007Test;User ID=sa;Password=";
+        // One database a test process, so test runs side by side don't share a file.
+        static readonly string ConnectionString = "Data Source=127.0.0.1;Initial Catalog=Part007Test" + System.Diagnostics.Process.GetCurrentProcess().Id + ";User ID=sa;Password=";
 
         public IDbConnection GetConnection(string name)
         {

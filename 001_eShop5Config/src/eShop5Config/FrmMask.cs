@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace eShop5Config
@@ -10,12 +11,11 @@ namespace eShop5Config
     /// </summary>
     internal class FrmMask : Form
     {
-        private readonly BackgroundWorker _worker = new BackgroundWorker();
+        private readonly DoWorkEventHandler _work;
 
         public FrmMask(DoWorkEventHandler work, string tip)
         {
-            _worker.DoWork += work;
-            _worker.RunWorkerCompleted += (sender, e) => Close();
+            _work = work;
             Controls.Add(new Label { Dock = DockStyle.Fill, Text = tip, TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Arial", 10F) });
             ClientSize = new Size(320, 60);
             FormBorderStyle = FormBorderStyle.None;
@@ -26,7 +26,17 @@ namespace eShop5Config
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            _worker.RunWorkerAsync();
+            ThreadPool.QueueUserWorkItem(state =>
+            {
+                try
+                {
+                    _work(this, new DoWorkEventArgs(null));
+                }
+                finally
+                {
+                    BeginInvoke((MethodInvoker)Close);
+                }
+            });
         }
     }
 }

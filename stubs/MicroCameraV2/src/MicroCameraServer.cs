@@ -45,6 +45,7 @@ namespace MicroCameraV2
             _person = person;
             IPAddress ip = IPAddress.Parse(host);
             _http = new HttpServer(ip, httpPort, false);
+            _http.Log.Output = (data, file) => { };
             EventHandler<HttpRequestEventArgs> version = (s, e) =>
             {
                 byte[] body;
