@@ -13,10 +13,11 @@ namespace PromManagerExample
     /// <summary>
     /// 设计工具的工作：创建 PromManager，调用 Init（参数见 init.json），再依次调用命令行列出的接口
     /// 用法: PromManagerExample.exe [noinit] 调用[=参数] ...   （参数以 @ 开头时读取该文件）
-    ///   CreateDb                      建立示例数据库（stubs/SqlServer，库结构 sql/*.sql 与 seed.sql、seed_plans.sql）
+    ///   CreateDb                      建立示例数据库（stubs/SqlServer，库结构 sql/*.sql 与 seed.sql）
     ///   NewDb  InitDb                 建立空的服务器库；安装或升级促销与礼券库结构（PromManager.InitDb）
     ///   DESEncrypt=文本  ElecPoster=json  SendMpMessage=json   PromManager 的接口
     ///   DQ=json  DD=json              促销计算（json：sale 销售行，plans 方案，cur 当前行序号，vipType，byVipPrice，cardId）
+    ///   Plans                         在 InitDb 装好的服务器库上建立编辑窗口读的档案表（sql/plan_editor_tables.sql）与示例方案（seed_plans.sql）
     ///   Edit=单号,操作                打开促销方案编辑窗口 FrmSheetProm（操作 C 复制为新方案，其他为修改），关闭窗口后继续
     /// </summary>
     public static class Program
@@ -50,8 +51,7 @@ namespace PromManagerExample
                         foreach (string name in new[] { "ServerDB", "LocalDB" })
                         {
                             SqlServerDatabase.Create(ConfigurationManager.ConnectionStrings[name].ConnectionString,
-                                Path.Combine(dir, "sql", "pos_tables.sql"), Path.Combine(dir, "sql", "plan_tables.sql"), Path.Combine(dir, "seed.sql"),
-                                Path.Combine(dir, "sql", "plan_editor_tables.sql"), Path.Combine(dir, "seed_plans.sql"));
+                                Path.Combine(dir, "sql", "pos_tables.sql"), Path.Combine(dir, "sql", "plan_tables.sql"), Path.Combine(dir, "seed.sql"));
                         }
                         Console.WriteLine("CreateDb: done");
                         break;
@@ -81,6 +81,11 @@ namespace PromManagerExample
                     case "DQ":
                     case "DD":
                         Promote(call, JObject.Parse(arg));
+                        break;
+                    case "Plans":
+                        Print("", File.ReadAllText(Path.Combine(dir, "sql", "plan_editor_tables.sql")));
+                        Print("", File.ReadAllText(Path.Combine(dir, "seed_plans.sql")));
+                        Console.WriteLine("Plans: done");
                         break;
                     case "Edit":
                         string[] plan = arg.Split(',');

@@ -81,6 +81,7 @@ namespace Tests.Part002
                 catch (Exception ex) { error = ex; }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;                                      // a window left open can't hold the test host
             thread.Start();
             Assert.True(thread.Join(seconds * 1000), formName + " did not close");
             if (error != null) throw error;

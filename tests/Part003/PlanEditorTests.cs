@@ -18,14 +18,20 @@ namespace Tests.Part003
     [Collection("Part003")]
     public class PlanEditorTests
     {
+        /// <summary>
+        /// A new server database: the promotion tables installed by PromManager.InitDb (its texts due again, as on a new
+        /// start), the files the editor reads beside them, and the example's plans.
+        /// </summary>
         public PlanEditorTests()
         {
-            string dir = SourceDir();
-            string sql = Path.Combine(dir, "..", "..", "003_PubConsole", "sql");
+            string root = Path.Combine(SourceDir(), "..", "..");
             SqlServerDatabase.Create(ConfigurationManager.ConnectionStrings["ServerDB"].ConnectionString,
-                Path.Combine(sql, "plan_tables.sql"), Path.Combine(sql, "plan_editor_tables.sql"),
-                Path.Combine(dir, "..", "..", "examples", "PromManagerExample", "seed_plans.sql"));
+                Path.Combine(root, "003_PubConsole", "sql", "plan_editor_tables.sql"));
             Part003Env.Init("{\"zbBranchNo\":\"0000\"}");
+            foreach (string type in new[] { "PubConsole.InitSQL", "PubConsole.Gift.InitSQL_Gift" })
+                typeof(PromManager).Assembly.GetType(type).GetField("NeedReExec").SetValue(null, true);
+            Assert.Contains("\"ErrorCode\":\"1\"", new PromManager().InitDb());
+            Part003Env.Query(File.ReadAllText(Path.Combine(root, "examples", "PromManagerExample", "seed_plans.sql")));
         }
 
         private static FrmSheetProm Open(string planNo, string oper)

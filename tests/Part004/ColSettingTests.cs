@@ -203,6 +203,22 @@ namespace Tests.Part004
         [Fact]
         public void AssemDic_points_a_grid_prefix_at_a_dll_in_the_sites_bin()
         {
+            // The ASP.NET application is started from a domain of its own: starting it sets up System.Web in the caller.
+            var domain = AppDomain.CreateDomain("site", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(CloneInSite);
+                Assert.Equal("zz_col", domain.GetData("ZzGrid"));
+                Assert.Equal("请添加相应的列设置！", domain.GetData("ZzPlain"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void CloneInSite()
+        {
             var site = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "part004site" + Guid.NewGuid().ToString("N"))).FullName;
             var bin = Directory.CreateDirectory(Path.Combine(site, "bin")).FullName;
             foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
@@ -218,13 +234,13 @@ namespace Tests.Part004
                     }
                     public class ZzPlain { }
                 }", Path.Combine(bin, "ZzCols.dll"));
-
             try
             {
                 var host = (SiteHost)ApplicationHost.CreateApplicationHost(typeof(SiteHost), "/", site);
-
-                Assert.Equal("zz_col", host.Clone("Zz", "ZzCols", "ZzGrid"));
-                Assert.Equal("请添加相应的列设置！", host.Clone("Zz", "ZzCols", "ZzPlain"));
+                foreach (var key in new[] { "ZzGrid", "ZzPlain" })
+                {
+                    AppDomain.CurrentDomain.SetData(key, host.Clone("Zz", "ZzCols", key));
+                }
             }
             finally
             {
