@@ -203,7 +203,7 @@ namespace Tests.Part004
         [Fact]
         public void AssemDic_points_a_grid_prefix_at_a_dll_in_the_sites_bin()
         {
-            // The ASP.NET application is started from a domain of its own: starting it sets up System.Web in the caller.
+            // The ASP.NET application is started from a domain of its own, unloaded afterwards, so System.Web stays out of the test domain.
             var domain = AppDomain.CreateDomain("site", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
