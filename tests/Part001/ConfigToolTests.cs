@@ -12,16 +12,9 @@ using Xunit;
 
 namespace Tests.Part001
 {
-    /// <summary>Mono's Windows Forms doesn't take windows on several test threads at once: these run alone.</summary>
-    [CollectionDefinition("Part001 windows", DisableParallelization = true)]
-    public class Part001Windows
-    {
-    }
-
     /// <summary>
     /// 001 jobs 1-6: FrmAdd's handlers driven in code under Xvfb, on Mono's registry seeded in a temporary folder.
     /// </summary>
-    [Collection("Part001 windows")]
     public class ConfigToolTests : IDisposable, IClassFixture<ConfigToolTests.OneRunAtATime>
     {
         /// <summary>Test runs at the same time share Application.StartupPath (the test host's folder): one at a time.</summary>
@@ -110,7 +103,10 @@ namespace Tests.Part001
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                List<Form> open;
+                try { open = Application.OpenForms.Cast<Form>().ToList(); }
+                catch (InvalidOperationException) { return; } // another test's thread opened or closed a window meanwhile
+                foreach (Form f in open)
                 {
                     // Only this thread's dialogs: other tests' windows may be open on other threads.
                     if (f.InvokeRequired || f == frm || f is FrmMask || _forms.Contains(f) || !f.Visible) continue;
@@ -174,7 +170,10 @@ namespace Tests.Part001
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                List<Form> open;
+                try { open = Application.OpenForms.Cast<Form>().ToList(); }
+                catch (InvalidOperationException) { return; }
+                foreach (Form f in open)
                 {
                     var dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as FolderBrowserDialog;
                     if (dialog == null || f.InvokeRequired) continue;
