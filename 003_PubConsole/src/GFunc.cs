@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace PubConsole
@@ -9,9 +8,6 @@ namespace PubConsole
     /// </summary>
     public static class GFunc
     {
-        private const int SWP_NOSIZE = 0x0001;
-        private const int SWP_NOMOVE = 0x0002;
-
         /// <summary>
         /// 按标题找窗口，找不到返回 IntPtr.Zero
         /// </summary>
@@ -28,7 +24,7 @@ namespace PubConsole
         }
 
         /// <summary>
-        /// 显示（nCmdShow 非 0）或隐藏（0）窗口
+        /// 显示窗口（SW_SHOWNORMAL：最小化的先还原）
         /// </summary>
         public static bool ShowWindow(IntPtr hWnd, int nCmdShow)
         {
@@ -37,23 +33,16 @@ namespace PubConsole
             {
                 return false;
             }
-            if (nCmdShow == 0)
+            if (form.WindowState == FormWindowState.Minimized)
             {
-                form.Hide();
+                form.WindowState = FormWindowState.Normal;
             }
-            else
-            {
-                if (form.WindowState == FormWindowState.Minimized)
-                {
-                    form.WindowState = FormWindowState.Normal;
-                }
-                form.Show();
-            }
+            form.Show();
             return true;
         }
 
         /// <summary>
-        /// 设置窗口位置、大小与 Z 序（hWndInsertAfter 0 为置顶）
+        /// 窗口置顶（调用方传 SWP_NOSIZE | SWP_NOMOVE：位置与大小不变）
         /// </summary>
         public static bool SetWindowPos(IntPtr hWnd, int hWndInsertAfter, int X, int Y, int cx, int cy, int uFlags)
         {
@@ -62,18 +51,7 @@ namespace PubConsole
             {
                 return false;
             }
-            if ((uFlags & SWP_NOMOVE) == 0)
-            {
-                form.Location = new Point(X, Y);
-            }
-            if ((uFlags & SWP_NOSIZE) == 0)
-            {
-                form.Size = new Size(cx, cy);
-            }
-            if (hWndInsertAfter == 0)
-            {
-                form.BringToFront();
-            }
+            form.BringToFront();
             return true;
         }
     }

@@ -8,16 +8,10 @@ namespace PubConsole
     public static class PromotionHelper
     {
         /// <summary>
-        /// 重算一行的金额；resetPrice 为 true 时先恢复原价并清除促销
+        /// 重算一行的金额（拆行后按新数量；促销计算的调用都传 false，售价与促销不变）
         /// </summary>
         public static void ResetSaleflow(t_rm_saleflow row, bool resetPrice)
         {
-            if (resetPrice)
-            {
-                row.sale_price = row.source_price;
-                row.plan_no = string.Empty;
-                row.spec_flag = string.Empty;
-            }
             row.sale_money = Math.Round(row.sale_price * row.sale_qnty, 2, MidpointRounding.AwayFromZero);
         }
 

@@ -5,7 +5,7 @@ using EVMETOR.ESHOP5.Domain.Admin.Contract;
 namespace ColSettingExample
 {
     /// <summary>
-    /// 系统参数：取自命令行的 名称=值，没有时取 .config 的 appSettings
+    /// 代替网站的系统参数服务（t_sys_system）：取自命令行的 名称=值，没有时取 .config 的 appSettings
     /// </summary>
     public class SysSettingService : ISysSettingService
     {

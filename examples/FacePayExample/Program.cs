@@ -192,6 +192,7 @@ namespace FacePayExample
             var device = DragonflyDevice.Current;
             string name = manager.FaceDeviceName;
             Print(name + ".InitPB", manager.InitPB(InitString(manager, "")));
+            Print(name + ".ClearDataPB", manager.ClearDataPB());
             Print(name + ".ClearVipDataPB", manager.ClearVipDataPB());
             Print(name + ".ClearListDataPB", manager.ClearListDataPB());
             Print(name + ".ItemCommitPB", manager.ItemCommitPB(Sale(), Items()));

@@ -51,8 +51,6 @@ namespace SqlServerStandIn
             get { return Inner == null ? ConnectionState.Closed : Inner.State; }
         }
 
-        protected override DbProviderFactory DbProviderFactory { get { return SqlServerFactory.Instance; } }
-
         public override void Open()
         {
             if (State == ConnectionState.Open)

@@ -40,7 +40,6 @@
 // - Transactions are deferred (BEGIN), so an open transaction that hasn't written doesn't shut other connections out;
 //   the files use WAL journaling so readers and a writer go side by side.
 using System.Data.Common;
-using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
 {
@@ -54,16 +53,6 @@ namespace SqlServerStandIn
         public override DbConnection CreateConnection()
         {
             return new SqlServerConnection();
-        }
-
-        public override DbCommand CreateCommand()
-        {
-            return new SqlServerCommand();
-        }
-
-        public override DbParameter CreateParameter()
-        {
-            return new SqliteParameter();
         }
     }
 }

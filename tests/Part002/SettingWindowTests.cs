@@ -33,6 +33,7 @@ namespace Tests.Part002
                 catch (Exception ex) { error = ex; }
             });
             thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.IsBackground = true;                                      // a window left open can't hold the test host
             thread.Start();
             Assert.True(thread.Join(30000), "settings window did not close");
             if (error != null) throw error;

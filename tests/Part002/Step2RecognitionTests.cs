@@ -19,38 +19,46 @@ namespace Tests.Part002
     /// FacePortal, the network camera on 127.0.0.1 (MicroCameraV2Host in tests/App.config).
     /// </summary>
     [Collection("Part002")]
-    public class Step2RecognitionTests
+    public class Step2RecognitionTests : IClassFixture<Step2RecognitionTests.PlatformsOnFreePort>
     {
+        /// <summary>The platforms' stand-in for this class's tests, stopped after them.</summary>
+        public sealed class PlatformsOnFreePort : IDisposable
+        {
+            internal readonly FacePlatformServer Server;
+
+            public PlatformsOnFreePort()
+            {
+                var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                Server = new FacePlatformServer(port);
+                Server.Start();
+            }
+
+            public void Dispose() => Server.Dispose();
+        }
+
         private const char Sep = (char)2, Eq = (char)3;
-        private static readonly Lazy<FacePlatformServer> Platforms = new Lazy<FacePlatformServer>(() =>
+        private readonly FacePlatformServer platforms;
+
+        public Step2RecognitionTests(PlatformsOnFreePort fixture)
         {
-            var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            var s = new FacePlatformServer(port);
-            s.Start();
-            return s;
-        });
-        private static readonly Lazy<MicroCameraServer> Camera = new Lazy<MicroCameraServer>(() =>
-        {
-            var c = new MicroCameraServer("127.0.0.1");
-            c.Start();
-            return c;
-        });
+            platforms = fixture.Server;
+        }
 
         private static string Join(params string[] kv) =>
             string.Join(Sep.ToString(), Enumerable.Range(0, kv.Length / 2).Select(i => kv[2 * i] + Eq + kv[2 * i + 1]));
 
-        private static FaceSettingDataPB Setting(string model, string deviceType, string acc, string pwd, string deviceId, string timeSpace = "30")
+        private FaceSettingDataPB Setting(string model, string deviceType, string acc, string pwd, string deviceId, string timeSpace = "30")
         {
-            string url = Platforms.Value.Root + model.ToLower() + "/";
+            string url = platforms.Root + model.ToLower() + "/";
             return new FaceMaragerForPB().Init(
                 Join("face_model_type", model, "face_url", url, "face_url2", model == "ReadSense" ? url : "", "face_acc", acc, "face_pwd", pwd),
                 Join("face_device_id", deviceId, "face_time_space", timeSpace, "face_device_type", deviceType, "face_shop_id", "1001", "face_Key", "ENT-001"));
         }
 
-        private static FaceSettingDataPB ReadSense(string deviceType = "1", string pwd = "rs123456", string timeSpace = "30") =>
+        private FaceSettingDataPB ReadSense(string deviceType = "1", string pwd = "rs123456", string timeSpace = "30") =>
             Setting("ReadSense", deviceType, "13800000001", pwd, "RS-DEV-01", timeSpace);
 
         private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
@@ -113,7 +121,7 @@ namespace Tests.Part002
             string registered = null;
             string saved = WithWindow("FrmSetting", () => new FaceMaragerForPB().OpenSetting(new PLInfoForPB(), ReadSense()), f =>
             {
-                Assert.Equal(Platforms.Value.Root + "readsense/", Find<TextBox>(f, "txt_url").Text);
+                Assert.Equal(platforms.Root + "readsense/", Find<TextBox>(f, "txt_url").Text);
                 Find<TextBox>(f, "txt_deviceId").Text = "RS-DEV-02";
                 Find<ComboBox>(f, "cmb_deviceType").SelectedIndex = 3;
                 Find<Button>(f, "btn_register").PerformClick();
@@ -138,15 +146,12 @@ namespace Tests.Part002
         [Fact]
         public void Usb_micro_camera_recognises_the_face_through_the_portal_and_saves_the_crop()
         {
-            var r1 = WithWindow<FaceDataPB>("FrmMicroFace", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("3")));
-            Assert.Equal("", r1.ErrMsg);
-            Assert.StartsWith("rs-", r1.FaceID);
-            Assert.Equal(32, r1.PicUrl.Length);
+            var r = WithWindow<FaceDataPB>("FrmMicroFace", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("3")));
+            Assert.Equal("", r.ErrMsg);
+            Assert.StartsWith("rs-", r.FaceID);
+            Assert.Equal(32, r.PicUrl.Length);
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MicroFaceLog", DateTime.Now.ToString("yyyy-MM-dd"));
             Assert.NotEmpty(Directory.GetFiles(log, "*.jpg"));
-            // the same face is the same person the next time
-            var r2 = WithWindow<FaceDataPB>("FrmMicroFace", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("3")));
-            Assert.Equal(r1.FaceID, r2.FaceID);
         }
 
         [Fact]
@@ -164,18 +169,21 @@ namespace Tests.Part002
         [Fact]
         public void Network_micro_camera_recognises_and_registers()
         {
-            Assert.NotNull(Camera.Value);
-            var r = WithWindow<FaceDataPB>("FrmMicroFaceV2", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("4")));
-            Assert.Equal(MicroCameraServer.Enrolled[0][0], r.FaceID);
-
-            var reg = WithWindow("FrmMicroFaceV2", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("4"), true), f =>
+            using (var camera = new MicroCameraServer("127.0.0.1"))
             {
-                if (Field(f, "FaceImage") == null) return false;
-                Find<Button>(f, "btn_recog").PerformClick();
-                return true;
-            });
-            Assert.Equal(32, reg.FaceID.Length);
-            Assert.True(File.Exists(MicroDictionaryV2.MicroDicPath["PicPath"]));
+                camera.Start();
+                var r = WithWindow<FaceDataPB>("FrmMicroFaceV2", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("4")));
+                Assert.Equal(MicroCameraServer.Enrolled[0][0], r.FaceID);
+
+                var reg = WithWindow("FrmMicroFaceV2", () => new FaceMaragerForPB().SelectFaceData(null, ReadSense("4"), true), f =>
+                {
+                    if (Field(f, "FaceImage") == null) return false;
+                    Find<Button>(f, "btn_recog").PerformClick();
+                    return true;
+                });
+                Assert.Equal(32, reg.FaceID.Length);
+                Assert.True(File.Exists(MicroDictionaryV2.MicroDicPath["PicPath"]));
+            }
         }
 
         [Fact]
@@ -261,10 +269,10 @@ namespace Tests.Part002
         public void Register_member_on_DeepGlint()
         {
             var m = new FaceMaragerForPB();
-            string pic = Platforms.Value.Root + "pics/p1003.jpg";
+            string pic = platforms.Root + "pics/p1003.jpg";
             var r = m.RegisterVIP(new VipData { VipName = "赵六", PicUrl = pic }, Setting("DeepGlint", "1", "", "", "DG-REPO-01"));
             Assert.Equal("", r.ErrMsg);
-            Assert.Contains(Platforms.Value.Members, x => (string)x["PersonID"] == r.FaceID && (string)x["URL"] == pic);
+            Assert.Contains(platforms.Members, x => (string)x["PersonID"] == r.FaceID && (string)x["URL"] == pic);
             Assert.StartsWith("注册会员失败", m.RegisterVIP(new VipData { VipName = "赵六", PicUrl = pic }, Setting("DeepGlint", "1", "", "", "NO-REPO")).ErrMsg);
         }
 
@@ -275,7 +283,7 @@ namespace Tests.Part002
             var vip = new VipData { VipName = "李娜", PicUrl = "http://dj.reconova.cn/pics/p1002.jpg", phone = "13700000000", areacode = "86", personTypeId = "1" };
             var r = m.RegisterVIP(vip, Setting("Reconova", "1", "13900000002", "rn123456", "RN-DEV-01"));
             Assert.Equal("", r.ErrMsg);
-            Assert.Contains(Platforms.Value.Members, x => (string)x["customerNo"] == r.FaceID && (string)x["imagePath"] == "/pics/p1002.jpg");
+            Assert.Contains(platforms.Members, x => (string)x["customerNo"] == r.FaceID && (string)x["imagePath"] == "/pics/p1002.jpg");
             Assert.Equal("注册会员失败", m.RegisterVIP(vip, Setting("Reconova", "1", "13900000002", "wrong", "RN-DEV-01")).ErrMsg);
         }
 

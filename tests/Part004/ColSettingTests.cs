@@ -17,6 +17,7 @@ using Xunit;
 
 namespace Tests.Part004
 {
+    /// <summary>Stands in for the site's system settings service (t_sys_system): values set by the test.</summary>
     public class SysSettings : ISysSettingService
     {
         public Dictionary<string, string> Values = new Dictionary<string, string>();
@@ -198,6 +199,7 @@ namespace Tests.Part004
 
             var column = ColsDefaultSetting.Clone("NoSuchGrid").Single();
             AppDomain.CurrentDomain.SetData("result", column.flag + ":" + column.field);
+            Directory.Delete(dir, true);
         }
 
         [Fact]

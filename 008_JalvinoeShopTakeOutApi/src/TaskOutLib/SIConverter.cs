@@ -10,7 +10,7 @@ namespace Jalvino.eShop.TaskOutLib
     public static class SIConverter
     {
         /// <summary>
-        /// 操作员密码加密（MD5，大写十六进制）
+        /// 操作员密码加密。代码里没有原算法，这里取 MD5（大写十六进制），种子数据的 oper_pw 按此存放
         /// </summary>
         public static string Encrypt(string str)
         {

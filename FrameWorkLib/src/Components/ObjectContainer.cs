@@ -56,7 +56,7 @@ namespace JalviNo.eShop.FrameWorkLib.Components
             Type implementationType;
             lock (namedTypes)
             {
-                if (!namedTypes.TryGetValue(serviceName, out implementationType) || !serviceType.IsAssignableFrom(implementationType))
+                if (!namedTypes.TryGetValue(serviceName, out implementationType))
                 {
                     throw new InvalidOperationException($"未注册服务:{serviceName}");
                 }

@@ -36,11 +36,9 @@ namespace FacePlatforms
         public IList<JObject> Members { get { lock (_members) return _members.ToList(); } }
 
         /// <param name="port">port on 127.0.0.1</param>
-        /// <param name="dataFile">FacePlatforms.json; default in the program folder</param>
-        public FacePlatformServer(int port, string dataFile = null)
+        public FacePlatformServer(int port)
         {
-            dataFile = dataFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FacePlatforms.json");
-            _data = JObject.Parse(File.ReadAllText(dataFile));
+            _data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FacePlatforms.json")));
             _root = "http://127.0.0.1:" + port + "/";
             _listener.Prefixes.Add(_root);
         }

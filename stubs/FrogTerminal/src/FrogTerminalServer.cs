@@ -44,11 +44,11 @@ namespace FrogTerminal
         public int RecognitionTimeoutSeconds = 30;
         private string _faceCode;
 
-        public FrogTerminalServer(string key, int port = 8090, int updatePort = 80)
+        public FrogTerminalServer(string key)
         {
             _key = key;
-            _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            _updateListener.Prefixes.Add("http://127.0.0.1:" + updatePort + "/sys/update/");
+            _listener.Prefixes.Add("http://127.0.0.1:8090/");
+            _updateListener.Prefixes.Add("http://127.0.0.1:80/sys/update/");
         }
 
         public static void Main(string[] args)

@@ -3,7 +3,7 @@
 // ws://host:11181/RS/Track (after {"Cmd":"Start-Track"} it pushes the tracked face's "Rect" [left, top, right,
 // bottom] five times a second; after {"Cmd":"Start-Recognition"} it pushes the recognised person's "Name" and
 // "orion_uuid") and the video rtsp://host/stream1 on port 554 in the framing of the Emgu.CV stand-in's Capture
-// ('$', channel, 4-byte length, JPEG). The camera films a drawn scene in which one of its enrolled persons walks
+// ('$', channel, 4-byte length, JPEG). The camera films a drawn scene in which the first of its enrolled persons walks
 // slowly to and fro; the rectangle it reports is where it drew that face.
 using System;
 using System.Collections.Generic;
@@ -32,19 +32,16 @@ namespace MicroCameraV2
 
         private readonly HttpServer _http;
         private readonly TcpListener _rtsp;
-        private readonly int _person;
         private volatile bool _running;
         private byte[] _jpeg;
         private Rectangle _face;
         private readonly object _sync = new object();
 
         /// <param name="host">address to listen on (127.0.0.1)</param>
-        /// <param name="person">index in Enrolled of the person in front of the camera</param>
-        public MicroCameraServer(string host, int person = 0, int httpPort = 11181, int rtspPort = 554)
+        public MicroCameraServer(string host)
         {
-            _person = person;
             IPAddress ip = IPAddress.Parse(host);
-            _http = new HttpServer(ip, httpPort, false);
+            _http = new HttpServer(ip, 11181, false);
             _http.Log.Output = (data, file) => { };
             EventHandler<HttpRequestEventArgs> version = (s, e) =>
             {
@@ -67,7 +64,7 @@ namespace MicroCameraV2
             _http.OnGet += version;
             _http.OnPost += version;
             _http.AddWebSocketService<Track>("/RS/Track", () => new Track(this));
-            _rtsp = new TcpListener(ip, rtspPort);
+            _rtsp = new TcpListener(ip, 554);
         }
 
         public void Start()
@@ -102,7 +99,7 @@ namespace MicroCameraV2
                     g.FillRectangle(new SolidBrush(Color.FromArgb(120, 100, 80)), 0, 400, 640, 80);
                     g.FillRectangle(Brushes.SteelBlue, 500, 60, 110, 180);
                     g.FillEllipse(new SolidBrush(Color.FromArgb(40, 60, 90)), face.X - 50, face.Bottom - 10, face.Width + 100, 180);
-                    g.FillEllipse(new SolidBrush(_person == 0 ? Color.FromArgb(60, 40, 30) : Color.FromArgb(20, 20, 20)), face.X - 5, face.Y - 15, face.Width + 10, 110);
+                    g.FillEllipse(new SolidBrush(Color.FromArgb(60, 40, 30)), face.X - 5, face.Y - 15, face.Width + 10, 110);
                     g.FillEllipse(new SolidBrush(Color.FromArgb(235, 195, 165)), face);
                     g.FillEllipse(Brushes.Black, face.X + 45, face.Y + 70, 22, 14);
                     g.FillEllipse(Brushes.Black, face.X + 113, face.Y + 70, 22, 14);
@@ -180,12 +177,12 @@ namespace MicroCameraV2
             {
                 ["Rect"] = "[" + f.Left + ", " + f.Top + ", " + f.Right + ", " + f.Bottom + "]",
                 ["TrackId"] = "1",
-                ["PersonId"] = recognised ? Enrolled[_person][0] : ""
+                ["PersonId"] = recognised ? Enrolled[0][0] : ""
             };
             if (recognised)
             {
-                p["Name"] = Enrolled[_person][1];
-                p["orion_uuid"] = Enrolled[_person][0];
+                p["Name"] = Enrolled[0][1];
+                p["orion_uuid"] = Enrolled[0][0];
             }
             return p;
         }
