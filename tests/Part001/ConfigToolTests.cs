@@ -69,6 +69,7 @@ namespace Tests.Part001
         {
             string folder = Path.Combine(Temp, key);
             Directory.CreateDirectory(folder);
+            File.Delete(Path.Combine(folder, "eShopEN.ini"));
             string conn = Convert.ToBase64String(Encoding.ASCII.GetBytes($"Data Source=127.0.0.1,1433;Database={db};User ID=sa;Password=pw"));
             File.WriteAllText(Path.Combine(folder, "Web.config"), $"<configuration><connectionStrings><add name=\"eShop\" connectionString=\"{conn}\" /></connectionStrings></configuration>");
             using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Uninstall + @"\" + key))
@@ -188,7 +189,7 @@ namespace Tests.Part001
         }
 
         [Fact]
-        public void TestConnection_GreenForExistingDatabase_RedForMissing()
+        public void TestConnection_GreenForExistingDatabase_RedForMissing_DesWrappedWithIni()
         {
             string folder = Product("eShop5.{ES100}", "P001Shop");
             var frm = Window();
@@ -199,7 +200,21 @@ namespace Tests.Part001
             Product("eShop5.{ES100}", "P001Missing");
             Key(frm, Keys.Control | Keys.T);
             Assert.Equal(System.Drawing.Color.Red, Field<Button>(frm, "btnTest").BackColor);
-            Assert.Equal(2, _messages.Count);
+
+            // With eShopEN.ini the connection string is a JSON string, DES-encrypted with the outer key, then the inner one.
+            File.WriteAllText(Path.Combine(folder, "eShopEN.ini"), "");
+            string json = "\"Data Source=127.0.0.1,1433;Database=P001Shop;User ID=sa;Password=pw\"";
+            File.WriteAllText(Path.Combine(folder, "Web.config"), $"<configuration><connectionStrings><add connectionString=\"{Des(Des(json, "YOUR_OUTER_DES_KEY"), "YOUR_INNER_DES_KEY")}\" /></connectionStrings></configuration>");
+            Key(frm, Keys.Control | Keys.T);
+            Assert.Equal(System.Drawing.Color.Green, Field<Button>(frm, "btnTest").BackColor);
+            Assert.Equal(3, _messages.Count);
+        }
+
+        static string Des(string text, string key)
+        {
+            byte[] k = Encoding.ASCII.GetBytes(key.Substring(0, 8)), data = Encoding.UTF8.GetBytes(text);
+            using (var des = new System.Security.Cryptography.DESCryptoServiceProvider { Key = k, IV = k })
+                return Convert.ToBase64String(des.CreateEncryptor().TransformFinalBlock(data, 0, data.Length));
         }
 
         [Fact]

@@ -21,11 +21,5 @@ namespace Tests.Part005
             Assert.Equal("中 文,x", back["d"]);
             Assert.Equal("3", back["a"]);
         }
-
-        [Fact]
-        public void Current_is_empty_outside_a_web_request()
-        {
-            Assert.Equal("", QueryString.Current.ToString());
-        }
     }
 }

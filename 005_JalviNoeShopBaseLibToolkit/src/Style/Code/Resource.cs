@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Globalization;
 using System.Resources;
 
 namespace JalviNo.eShop.BaseLib.Toolkit.Style.Code
@@ -27,11 +26,6 @@ namespace JalviNo.eShop.BaseLib.Toolkit.Style.Code
         private class ImageResourceManager : ResourceManager
         {
             public override object GetObject(string name)
-            {
-                return GetObject(name, null);
-            }
-
-            public override object GetObject(string name, CultureInfo culture)
             {
                 switch (name)
                 {
