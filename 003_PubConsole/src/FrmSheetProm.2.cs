@@ -56,6 +56,7 @@ namespace PubConsole
 
         private void FrmSheetProm_Load(object sender, EventArgs e)
         {
+            btnSave.Enabled = false;
             _dtAllBranch = _comBll.GetAllBranch();
             InitMaster();
             if (_master == null)
@@ -93,7 +94,7 @@ namespace PubConsole
                 approve_flag = _operType == "C" ? "0" : _master.approve_flag,
                 rule_no = _ruleNo,
                 range_flag = _rangeFlag,
-                oper_branch = ucBranch.OrgiValue,
+                oper_branch = _master.oper_branch,
                 is_time = chkIsTime.Checked ? "1" : "0",
                 time_begin = tBegin.Value.ToString("HH:mm:ss"),
                 time_end = tEnd.Value.ToString("HH:mm:ss"),

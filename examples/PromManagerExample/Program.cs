@@ -76,7 +76,7 @@ namespace PromManagerExample
                         break;
                     case "SendMpMessage":
                         Console.WriteLine("SendMpMessage: " + pm.SendMpMessage(arg));
-                        Print("t_msp_mess_flow: ", "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id");
+                        Print("t_msp_mess_flow: ", "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id", "t_msp_mess_flow");
                         break;
                     case "DQ":
                     case "DD":
@@ -121,9 +121,9 @@ namespace PromManagerExample
         }
 
         /// <summary>
-        /// 打印服务器库上一个查询的各行
+        /// 打印服务器库上一个查询的各行；给了 table 而库里没有这张表时（类库已记日志）不打印
         /// </summary>
-        private static void Print(string label, string sql)
+        private static void Print(string label, string sql, string table = null)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ServerDB"];
             using (DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
@@ -132,6 +132,17 @@ namespace PromManagerExample
                 conn.Open();
                 using (DbCommand cmd = conn.CreateCommand())
                 {
+                    if (table != null)
+                    {
+                        cmd.CommandText = "select count(*) from sysobjects where name = @name";
+                        DbParameter name = cmd.CreateParameter();
+                        name.ParameterName = "@name";
+                        name.Value = table;
+                        cmd.Parameters.Add(name);
+                        if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
+                            return;
+                        cmd.Parameters.Clear();
+                    }
                     cmd.CommandText = sql;
                     using (DbDataReader reader = cmd.ExecuteReader())
                     {

@@ -2,8 +2,9 @@
 // InitSQL / InitSQL_Gift): `if [not] exists(…)` / `if (select …) op value` guards, `begin … end` blocks, statements
 // written one after another without `;`, and the DDL forms those texts use (CREATE TABLE with identity and timestamp
 // columns and a table key written without a comma before it, `[dbo].` and bracketed names, ALTER TABLE ADD of one or
-// more columns, CREATE [NON]CLUSTERED INDEX, `insert t(…)` without INTO). ALTER TABLE … ALTER COLUMN is accepted and
-// changes nothing (SQLite keeps any value in any column). CREATE PROCEDURE / FUNCTION texts are accepted and kept
+// more columns, CREATE [NON]CLUSTERED INDEX, `insert t(…)` without INTO). ALTER TABLE … ALTER COLUMN writes the
+// column's new declared type into the table's text in SQLite's catalogue (the rows stay as they are: SQLite keeps any
+// value in any column). CREATE PROCEDURE / FUNCTION texts are accepted and kept
 // as the procedure's text in the database (DROP PROCEDURE / FUNCTION removes it); their T-SQL bodies (cursors, table
 // variables, #temp tables) are not run here.
 using System.Collections.Generic;
@@ -135,8 +136,9 @@ namespace SqlServerStandIn
             var drop = Regex.Match(sql, @"^drop\s+(proc|procedure|function)\s+(\[?dbo\]?\.)?\[?(\w+)", Options);
             if (drop.Success)
                 return Keep(command, drop.Groups[3].Value, null);
-            if (Regex.IsMatch(sql, @"^alter\s+table\s+\S+\s+alter\s+column\b", Options))
-                return 0;
+            var alter = Regex.Match(Forms(sql), @"^alter\s+table\s+(\w+)\s+alter\s+column\s+(\w+)\s+(.*)$", Options);
+            if (alter.Success)
+                return AlterColumn(command, alter.Groups[1].Value, alter.Groups[2].Value, alter.Groups[3].Value.Trim());
             var add = Regex.Match(Forms(sql), @"^alter\s+table\s+(\w+)\s+add\s+(.*)$", Options);
             if (add.Success)
             {
@@ -186,6 +188,30 @@ namespace SqlServerStandIn
                 sql = Regex.Replace(sql, @",\s*primary\s+key\s*\(\s*" + column + @"\s*\)", "", Options);
             }
             return TSqlRewriter.Rewrite(sql);
+        }
+
+        /// <summary>
+        /// The column's type and NULL / NOT NULL in the table's CREATE text become the given ones; the schema version
+        /// goes up, so every connection reads the new text.
+        /// </summary>
+        private static int AlterColumn(SqliteCommand command, string table, string column, string type)
+        {
+            using (var cmd = new SqliteCommand("select sql from sqlite_master where type = 'table' and name = @table", command.Connection, command.Transaction))
+            {
+                cmd.Parameters.Add(new SqliteParameter("@table", table));
+                string create = Regex.Replace((string)cmd.ExecuteScalar(), @"([(,]\s*""?" + column + @"""?\s+)\w+(\s*\([^)]*\))?(\s+(not\s+)?null)?", "${1}" + type, Options);
+                cmd.Parameters.Add(new SqliteParameter("@sql", create));
+                cmd.CommandText = "pragma writable_schema = on";
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "update sqlite_master set sql = @sql where type = 'table' and name = @table";
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "pragma writable_schema = off";
+                cmd.ExecuteNonQuery();
+                cmd.CommandText = "pragma schema_version";
+                cmd.CommandText = "pragma schema_version = " + (System.Convert.ToInt64(cmd.ExecuteScalar()) + 1);
+                cmd.ExecuteNonQuery();
+                return 0;
+            }
         }
 
         private static object Run(SqliteCommand command, string sql, bool scalar)

@@ -50,8 +50,8 @@ namespace SqlServerStandIn
             // 003: sysobjects (name, type: U table, V view, P procedure) → the same columns from SQLite's catalogue
             Rule(@"\bsysobjects\b", "(select name, case type when 'table' then 'U' when 'view' then 'V' end as type from sqlite_master"
                 + " where name not like 'sqlite%' and name <> 'stand_in_procedure' union all select name, 'P' from stand_in_procedure)"),
-            // 003: convert(char(10), x, 121) (the date part yyyy-mm-dd) → substr(x,1,10)
-            Rule(@"\bconvert\s*\(\s*char\s*\(\s*10\s*\)\s*,\s*([^,()]+?)\s*,\s*121\s*\)", "substr($1,1,10)"),
+            // 003, 008: convert(char(10), x, 121) (the date part yyyy-mm-dd; x a name or getdate()) → substr(x,1,10)
+            Rule(@"\bconvert\s*\(\s*char\s*\(\s*10\s*\)\s*,\s*(\w+\s*\([^()]*\)|[^,()]+?)\s*,\s*121\s*\)", "substr($1,1,10)"),
             // 003: syscolumns (id: the table, name, length: the declared length) and sysindexes (id, name) from SQLite's
             // catalogue; object_id('t') → 't' (the stand-in's object id of a table is its name)
             Rule(@"\bsyscolumns\b", "(select m.name as id, p.name as name, cast(substr(p.type, instr(p.type, '(') + 1) as integer) as length"

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using PubConsole;
@@ -172,6 +173,61 @@ namespace Tests.Part003
                 Save(form);
             Assert.Equal("1,CLS1,01;1,R,200.00;1,SAM1,20;1,SDATE1,2026-12-01,2027-01-31;1,SFA1,1;1,T,20.00;2,BRAND2,B01",
                 Rows("select row_id, rule_para, rule_val from t_pub_plan_detail where plan_no = 'MV2612010001' order by row_id, rule_para"));
+        }
+
+        [Fact]
+        public void SaveAfterTheStoresAreReset_KeepsThePlansOwnStore()
+        {
+            // 0009 is no branch: the editor resets the plan's stores to all the branches, the store selector to their list.
+            Part003Env.Query("insert into t_pub_plan_branch(plan_no, branch_no) values('PS2612010001', '0009')");
+            string stores;
+            using (var form = Open("PS2612010001", "E"))
+            {
+                stores = Find<TextBox>(form, "txtBranchList").Text;
+                Save(form);
+            }
+            Assert.Equal("0001", Rows("select oper_branch from t_pub_plan_master where plan_no = 'PS2612010001'"));
+            using (var form = Open("PS2612010001", "E"))
+                Assert.Equal(stores, Find<TextBox>(form, "txtBranchList").Text);
+        }
+
+        [Fact]
+        public void APlanForSeveralMemberTypes_OpensSavesAndReopens()
+        {
+            // InitDb widens vip_type from varchar(6).
+            Assert.Equal("255", Rows("select length from syscolumns where id = object_id('t_pub_plan_master') and name = 'vip_type'"));
+            Part003Env.Query("update t_pub_plan_master set vip_type = '01,02,03' where plan_no = 'PS2612010001'");
+            using (var form = Open("PS2612010001", "E"))
+            {
+                Find<TextBox>(form, "txtPlanName").Text = "三个等级";
+                Save(form);
+            }
+            using (var form = Open("PS2612010001", "E"))
+                Assert.Equal("三个等级|01,02,03", Find<TextBox>(form, "txtPlanName").Text + "|" + Find<UCSelect>(form, "ucscVipType").Value);
+        }
+
+        [Fact]
+        public void OpenOfAnUnknownPlan_SaysSoAndLeavesNothingToSave()
+        {
+            string message = null;
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().GetField("msgbox_text", flags) != null);
+                    if (box == null)
+                        return;
+                    message = (string)box.GetType().GetField("msgbox_text", flags).GetValue(box);
+                    box.Close();
+                };
+                timer.Start();
+                using (var form = Open("XX2612990001", "E"))
+                {
+                    Assert.Equal("无此促销方案[XX2612990001]信息！", message);
+                    Assert.False(Find<Button>(form, "btnSave").Enabled);
+                }
+            }
         }
 
         private static string SourceDir([CallerFilePath] string file = "")

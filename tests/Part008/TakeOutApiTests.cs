@@ -59,7 +59,12 @@ namespace Tests.Part008
             var list = site.Get("TakeOut/GetBranchSettingInfo?BranchNo=&TakeawayType=0&PageIndex=1&PageSize=10")["data"];
             Assert.Equal(2, (int)list["total"]);
             Assert.Equal(new[] { "0001|2099-12-31", "0002|未开通" }, list["rows"].Select(r => r["BranchId"] + "|" + r["ValidDate"]));
-            Assert.Equal("已过期", (string)site.Get("TakeOut/GetBranchSettingInfo?BranchNo=0001&TakeawayType=1&PageIndex=1&PageSize=10")["data"]["rows"][0]["ValidDate"]);
+            // The service counts as active through its end date.
+            foreach (var valid in new[] { new { date = Today(-1), shown = "已过期" }, new { date = Today(), shown = Today() } })
+            {
+                site.Execute("update t_takeaway_branch_settings set ValidDate=@date where BranchNo='0001' and TakeawayType=4", valid);
+                Assert.Equal(valid.shown, (string)site.Get("TakeOut/GetBranchSettingInfo?BranchNo=0001&TakeawayType=1&PageIndex=1&PageSize=10")["data"]["rows"][0]["ValidDate"]);
+            }
 
             var bind = site.Get("TakeOut/RequestBranchBind?branch_no=0002&bind_type=1");
             Assert.Equal("success", (string)bind["status"]);

@@ -46,11 +46,7 @@ namespace Emgu.CV
                     return;
                 using (Graphics g = Graphics.FromImage(img.Image))
                 using (Pen p = new Pen(Color.FromArgb((int)color.V2, (int)color.V1, (int)color.V0), thickness))
-                {
-                    if (lineType == LineType.AntiAlias)
-                        g.SmoothingMode = SmoothingMode.AntiAlias;
                     g.DrawRectangle(p, rect);
-                }
             }
         }
 
@@ -61,12 +57,10 @@ namespace Emgu.CV
             {
                 if (src.Image == null)
                     return;
-                if (dsize.Width <= 0 || dsize.Height <= 0)
-                    dsize = new Size((int)(src.Image.Width * fx), (int)(src.Image.Height * fy));
                 bmp = new Bitmap(dsize.Width, dsize.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    g.InterpolationMode = interpolation == Inter.Nearest ? InterpolationMode.NearestNeighbor : InterpolationMode.Bilinear;
+                    g.InterpolationMode = InterpolationMode.Bilinear;
                     g.DrawImage(src.Image, 0, 0, dsize.Width, dsize.Height);
                 }
             }

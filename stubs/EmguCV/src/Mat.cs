@@ -1,11 +1,10 @@
 // Stand-in for Emgu.CV (OpenCV wrapper, not served by any registry): Emgu.CV.Mat, an image held as a 24-bit System.Drawing bitmap.
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 
 namespace Emgu.CV
 {
-    public class Mat : IDisposable
+    public class Mat
     {
         internal Bitmap Image;
         internal readonly object Sync = new object();
@@ -63,11 +62,6 @@ namespace Emgu.CV
                 g.DrawImage(src, 0, 0, src.Width, src.Height);
             }
             return bmp;
-        }
-
-        public void Dispose()
-        {
-            SetImage(null);
         }
     }
 }

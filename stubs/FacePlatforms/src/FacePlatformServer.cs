@@ -225,11 +225,6 @@ namespace FacePlatforms
             var persons = caps.GroupBy(c => c.PersonId).Select(g => g.First().Person).ToList();
             if (path == "company/events")
             {
-                if (q["return_by"] == "count") return persons.Count.ToString();
-                if (q["group_by"] == "age")
-                    return persons.GroupBy(p => (string)p["age_range"]).Select(g => new { age_range = g.Key, count = g.Count() });
-                if (q["group_by"] == "gender")
-                    return new { male = persons.Count(p => (int)p["gender"] == 1), female = persons.Count(p => (int)p["gender"] == 2), unknown = 0, no_face = 0 };
                 if (v1)
                     return caps.Select(c => new
                     {

@@ -3,7 +3,7 @@
 // ws://host:11181/RS/Track (after {"Cmd":"Start-Track"} it pushes the tracked face's "Rect" [left, top, right,
 // bottom] five times a second; after {"Cmd":"Start-Recognition"} it pushes the recognised person's "Name" and
 // "orion_uuid") and the video rtsp://host/stream1 on port 554 in the framing of the Emgu.CV stand-in's Capture
-// ('$', channel, 4-byte length, JPEG). The camera films a drawn scene in which the first of its enrolled persons walks
+// ('$', channel, 4-byte length, JPEG). The camera films a drawn scene in which its enrolled person walks
 // slowly to and fro; the rectangle it reports is where it drew that face.
 using System;
 using System.Collections.Generic;
@@ -23,11 +23,10 @@ namespace MicroCameraV2
 {
     public class MicroCameraServer : IDisposable
     {
-        /// <summary>Faces enrolled on the camera: orion_uuid and name.</summary>
+        /// <summary>The face enrolled on the camera: orion_uuid and name.</summary>
         public static readonly string[][] Enrolled =
         {
-            new[] { "orion-5f1c2a7e", "张伟" },
-            new[] { "orion-9b04d3c1", "李娜" }
+            new[] { "orion-5f1c2a7e", "张伟" }
         };
 
         private readonly HttpServer _http;

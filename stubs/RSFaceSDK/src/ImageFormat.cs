@@ -3,7 +3,6 @@ namespace RSFaceSDK
 {
     public enum ImageFormat
     {
-        XPF_PIX_FORMAT_BGR888 = 0,
         XPF_PIX_FORMAT_BIN_JPEG = 1
     }
 }
