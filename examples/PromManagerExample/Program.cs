@@ -76,7 +76,9 @@ namespace PromManagerExample
                         break;
                     case "SendMpMessage":
                         Console.WriteLine("SendMpMessage: " + pm.SendMpMessage(arg));
-                        Print("t_msp_mess_flow: ", "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id", "t_msp_mess_flow");
+                        // 库里没有 t_msp_mess_flow 时类库只记日志，不打印
+                        if (new DbHelper("ServerDB").DbObjectExists("t_msp_mess_flow", "U"))
+                            Print("t_msp_mess_flow: ", "select flow_id, cust_no, mobile, openid, first, keyword1, error from t_msp_mess_flow order by flow_id");
                         break;
                     case "DQ":
                     case "DD":
@@ -121,9 +123,9 @@ namespace PromManagerExample
         }
 
         /// <summary>
-        /// 打印服务器库上一个查询的各行；给了 table 而库里没有这张表时（类库已记日志）不打印
+        /// 打印服务器库上一个查询的各行
         /// </summary>
-        private static void Print(string label, string sql, string table = null)
+        private static void Print(string label, string sql)
         {
             ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["ServerDB"];
             using (DbConnection conn = DbProviderFactories.GetFactory(cs.ProviderName).CreateConnection())
@@ -132,17 +134,6 @@ namespace PromManagerExample
                 conn.Open();
                 using (DbCommand cmd = conn.CreateCommand())
                 {
-                    if (table != null)
-                    {
-                        cmd.CommandText = "select count(*) from sysobjects where name = @name";
-                        DbParameter name = cmd.CreateParameter();
-                        name.ParameterName = "@name";
-                        name.Value = table;
-                        cmd.Parameters.Add(name);
-                        if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
-                            return;
-                        cmd.Parameters.Clear();
-                    }
                     cmd.CommandText = sql;
                     using (DbDataReader reader = cmd.ExecuteReader())
                     {
