@@ -287,6 +287,10 @@ namespace Tests.Part001
             Assert.Equal(added.AppId, saved.AppId);
             Assert.Equal("ShopDb", saved.DBName);
             Assert.Equal("REG-ShopDb", saved.RegisterInfo);
+
+            // A database that no installed product names adds nothing, not the product found before.
+            Assert.Null(frm.AddNewApp(new List<AppDataConfigItem>(), "OtherDb").AppId);
+            Assert.Single((List<AppDataConfigItem>)Call(frm, "getInstalledCfgApps"));
         }
 
         [Fact]

@@ -130,15 +130,19 @@ namespace eShop5Config
                 {
                     installedAppDataCfg = xmlSerializ.Deserialize(reader) as AppDataConfig;
                 }
+                if (!readDbConfig(folderPath, out ExampleName, out DBPort, out DBName, out Account, out Password))
+                {
+                    return;
+                }
                 if (installedAppDataCfg != null)
                 {
                     foreach (AppDataApp dataApp in installedAppDataCfg.App)
                     {
                         //App数据库服务
                         string dbName = SIString.DESDecrypt(dataApp.Add[4].Value);
-                        // A folder picked by hand leaves _AddProduct.DBName unset, so Equals never
-                        // matches and the duplicate check passes.
-                        if (!string.IsNullOrEmpty(dbName) && dbName.Equals(_AddProduct.DBName))
+                        // The database name read from the product's Web.config is compared, so a
+                        // folder picked by hand is checked as well.
+                        if (!string.IsNullOrEmpty(dbName) && dbName.Equals(DBName))
                         {
                             MessageBox.Show($"该产品数据库[{dbName}]已配置大数据服务，操作取消！", GlobalVar.AppTitle);
                             return;
@@ -472,14 +476,20 @@ namespace eShop5Config
             // No configured list is passed, so products already in the config are not filtered out
             // here.
             List<RegProductInfo> regProductList = getInstalledRegApps();
+            RegProductInfo matchedProduct = null;
             foreach (RegProductInfo regProduct in regProductList)
             {
                 if (regProduct.DBName.Trim().ToUpper().Equals(newAppDbName.Trim().ToUpper()))
                 {
-                    _AddProduct = regProduct;
+                    matchedProduct = regProduct;
                     break;
                 }
             }
+            if (matchedProduct == null)
+            {
+                return new AppDataConfigItem();
+            }
+            _AddProduct = matchedProduct;
             string folderPath = _AddProduct.InstallLocation;
             string appConfigPath = Path.Combine(Application.StartupPath, GlobalVar.AppDataConfigFilename);
 
