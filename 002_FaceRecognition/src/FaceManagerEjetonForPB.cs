@@ -1114,6 +1114,10 @@ namespace FaceRecognition
                     Msg = string.IsNullOrWhiteSpace(serverRef.subOpenId)
                         ? serverRef.openId : serverRef.subOpenId;
                 }
+                else
+                {
+                    return false;
+                }
                 return true;
             }
             catch (Exception ex)

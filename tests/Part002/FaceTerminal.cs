@@ -260,6 +260,20 @@ namespace Tests.Part002
             }
             finally { terminal.Stop(); }
         }
+
+        [Fact]
+        public void Identify_fails_when_its_polling_is_stopped()
+        {
+            var terminal = Pos.Start(Pos.EjetonKey);
+            try
+            {
+                var manager = new FaceManagerEjetonForPB();
+                manager.InitPB(Pos.Init());
+                new Thread(() => { Thread.Sleep(500); FaceManagerEjetonForPB.QueryIng = false; }).Start();
+                Assert.False(manager.VipIdentifyPB().status);
+            }
+            finally { terminal.Stop(); }
+        }
     }
 
     [Collection("Part002")]
