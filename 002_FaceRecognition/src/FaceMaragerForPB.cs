@@ -591,6 +591,7 @@ namespace FaceRecognition
                 fResult.Msg = "硬件注册失败";
                 LogWriter.WriteErrLog("RegisterDevice 方法出错:", ex);
             }
+            fResult.Data = sendState;
             return fResult;
         }        
 

@@ -293,6 +293,7 @@ namespace Tests.Part002
             var empty = FaceMaragerForPB.RegisterDevice(new FaceSettingData());
             Assert.Equal(FuncResultStatus.Fail, empty.Status);
             Assert.Equal("设备序列号错误", empty.Msg);
+            Assert.Equal(-1, empty.Data);
         }
 
         /// <summary>The v1 statistics stop at a failed gender query with the gender message.</summary>
