@@ -323,12 +323,13 @@ namespace FaceRecognition
                                     // MatImage is the cropped face that btn_recog_Click saves and
                                     // sends. It is cleared when no face is present, which disables
                                     // recognition.
-                                    MatImage = face;
+                                    ReplaceMatImage(face);
                                 }
                                 else
                                 {
                                     capture_at = null;
-                                    MatImage = null;
+                                    ReplaceMatImage(null);
+                                    face.Dispose();
                                 }
                                 CvInvoke.WaitKey(1);
                                 CvInvoke.Rectangle(frame, rectx, new MCvScalar(255, 255, 255), 2);
@@ -360,11 +361,14 @@ namespace FaceRecognition
                         else
                         {
                             capture_at = null;
-                            MatImage = null;
+                            ReplaceMatImage(null);
                         }
                         // Scaled to the picture box size. DoubleRec encodes this same Mat for the
                         // second screen.
-                        framResize = new Mat();
+                        if (framResize == null)
+                        {
+                            framResize = new Mat();
+                        }
                         CvInvoke.Resize(frame, framResize, new Size(pic_face.Width, pic_face.Height));
                         Bitmap tempImg = null;
                         if (Waiting)
@@ -409,6 +413,7 @@ namespace FaceRecognition
                         {
                             SetImage(tempImg);
                         }
+                        frame.Dispose();
                     }
                 }
                 return 0;
@@ -422,6 +427,16 @@ namespace FaceRecognition
         private void WindowsImageShow()
         {
             pic_face.Image = Resources.evmetor_bkg;
+        }
+
+        private void ReplaceMatImage(Mat mat)
+        {
+            Mat old = MatImage;
+            MatImage = mat;
+            if (old != null && old != mat && !Waiting)
+            {
+                old.Dispose();
+            }
         }
 
         private void SetImage(Image ima)

@@ -1,10 +1,11 @@
 // Stand-in for Emgu.CV (OpenCV wrapper, not served by any registry): Emgu.CV.Mat, an image held as a 24-bit System.Drawing bitmap.
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 
 namespace Emgu.CV
 {
-    public class Mat
+    public class Mat : IDisposable
     {
         internal Bitmap Image;
         internal readonly object Sync = new object();
@@ -40,6 +41,11 @@ namespace Emgu.CV
                     return Image == null ? null : new Bitmap(Image);
                 }
             }
+        }
+
+        public void Dispose()
+        {
+            SetImage(null);
         }
 
         internal void SetImage(Bitmap bmp)
