@@ -309,6 +309,7 @@ namespace FaceRecognition
             try
             {
                 capture.Retrieve(frame, 0);
+                System.Drawing.Image newFace = null;
                 if (Img_flag)
                 {
                     //绘画方框
@@ -320,8 +321,10 @@ namespace FaceRecognition
                     CvInvoke.Rectangle(frame, newRect, new MCvScalar(255, 255, 255), 3);
 
                     //截取图片
-                    Mat mat = new Mat(frame, newRect);
-                    FaceImage = mat.Bitmap;
+                    using (Mat mat = new Mat(frame, newRect))
+                    {
+                        newFace = mat.Bitmap;
+                    }
                 }
 
                 //显示
@@ -329,22 +332,37 @@ namespace FaceRecognition
                 // Resized to the picture box's current size, so AddTextToImg's fixed coordinates
                 // are in picture-box pixels.
                 CvInvoke.Resize(frame, framResize, new Size(pic_face.Width, pic_face.Height));
+                System.Drawing.Bitmap raw = framResize.Bitmap;
+                framResize.Dispose();
+                System.Drawing.Bitmap shown = raw;
 
                 // The registering label takes priority over the recognizing label when both flags
                 // are set.
                 if (inRegister)
                 {
                     //正在注册...
-                    pic_face.Image = AddTextToImg(framResize.Bitmap, "正在注册...");
+                    shown = AddTextToImg(raw, "正在注册...");
                 }
                 else if (inRecognition)
                 {
-                    pic_face.Image = AddTextToImg(framResize.Bitmap, "正在识别...");
+                    shown = AddTextToImg(raw, "正在识别...");
                 }
-                else
+                if (shown != raw)
                 {
-                    pic_face.Image = framResize.Bitmap;
+                    raw.Dispose();
                 }
+                this.BeginInvoke(new Action(() =>
+                {
+                    if (newFace != null)
+                    {
+                        System.Drawing.Image oldFace = FaceImage;
+                        FaceImage = newFace;
+                        if (oldFace != null) oldFace.Dispose();
+                    }
+                    System.Drawing.Image oldImage = pic_face.Image;
+                    pic_face.Image = shown;
+                    if (oldImage != null) oldImage.Dispose();
+                }));
             }
             catch (Exception ex)
             {
