@@ -26,8 +26,8 @@ namespace FaceRecognition.Func.ReadSense
             r.Status = FuncResultStatus.Fail;
             try
             {
-                // Sign-in runs only while no token is cached, so the token is fetched once and
-                // then reused.
+                // Sign-in runs only while no token is cached, so the token is reused until the
+                // platform rejects it.
                 if (param.FaceSettingData.RsLigSignData == null)
                 {
                     FuncResult<bool> tmpSignInR = SignIn(param);
@@ -132,7 +132,10 @@ namespace FaceRecognition.Func.ReadSense
                 // Here the "未经授权" text is read as a bad token instead of bad credentials, because
                 // the token came from an earlier sign-in.
                 if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("未经授权"))
+                {
+                    param.FaceSettingData.RsLigSignData = null;
                     r.Msg = "平台授权码错误";
+                }
                 else if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("404"))
                     r.Msg = "获取人脸数据失败\r\n请检查硬件编号是否正确";
                 else
