@@ -211,7 +211,7 @@ namespace FaceRecognition
 
                  // Keeps the callback free of null, since CallBack reads person_uuid.Length.
                  if (person_uuid == null) person_uuid = string.Empty;
-                callBack(person_uuid);
+                CallBack(person_uuid);
             }).BeginInvoke("", null, null);
         }
 
@@ -321,6 +321,7 @@ namespace FaceRecognition
                         {
                             capture_at = null;
                             MatImage = null;
+                            roiImage.Dispose();
                         }
 
                         CvInvoke.WaitKey(1);
@@ -362,12 +363,18 @@ namespace FaceRecognition
                 Bitmap AddText = null;
                 if (Waiting)
                 {
-                    AddText = AddTextToImg(dstImage.Bitmap, "正在识别，请稍后...");
+                    using (Bitmap frame = dstImage.Bitmap)
+                    {
+                        AddText = AddTextToImg(frame, "正在识别，请稍后...");
+                    }
                 }
                 else
                 {
                     AddText = dstImage.Bitmap;
                 }
+                AddText.Dispose();
+                dstImage.Dispose();
+                img.Dispose();
                 return 0;
             }
             catch (Exception ex)
