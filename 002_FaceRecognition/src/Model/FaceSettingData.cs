@@ -293,7 +293,7 @@ namespace FaceRecognition.Model
                     paramDic.TryGetValue("face_device_type", out temp);
                     // Codes 1 to 5 map to camera types. Any other code, including an empty one,
                     // falls back to qiangji.
-                    switch (temp.Trim())
+                    switch ((temp ?? string.Empty).Trim())
                     {
                         case "1":
                             settingData.DeviceType = DeviceType.qiangji;
@@ -406,7 +406,7 @@ namespace FaceRecognition.Model
                     {
                         temp = item.Value.Trim();
                         // On parse failure the previous interval is kept.
-                        this.timeSpace = SISString.TryInt(temp, this.timeSpace);
+                        this.TimeSpace = SISString.TryInt(temp, this.timeSpace);
                     }
                     else if (item.Key == "face_device_type")
                     {
