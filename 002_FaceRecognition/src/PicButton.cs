@@ -56,7 +56,10 @@ namespace FaceRecognition
             {
                 // The replaced image is held here rather than disposed at once, so the next paint
                 // can dispose it after the new one has been drawn.
-                lastImage = myImage;
+                if (!ReferenceEquals(myImage, value))
+                {
+                    lastImage = myImage;
+                }
                 myImage = value; 
             }
         }
