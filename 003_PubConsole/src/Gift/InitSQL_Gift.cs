@@ -279,7 +279,7 @@ CREATE TABLE t_pub_gift_branch(
 		               (@giftcert_no,@gift_type,@gift_money,@oper_id,getdate(),
 		               '1',@begin_date,@end_date,@send_branch,NULL,
 		               NULL,NULL,NULL,@card_id,@vmplan_no,
-		               @sale_flow_no,@bag_no,NULL,@memo,NULL)
+		               @sale_flow_no,@bag_no,@Savelist_flowno,@memo,NULL)
 	            if @@error<>0 
 		            begin 
 			            rollback tran 
@@ -430,7 +430,7 @@ CREATE TABLE t_pub_gift_branch(
 		            @n_gift_cond	char(1),	--使用条件
 		            @n_gift_sum		numeric(16,2),--买满数量/金额		
 
-		            @para			varchar(20),		--拆分单条记录
+		            @para			varchar(255),		--拆分单条记录
 		            @pos			int,
 		            @pos_old		int,
 		            @pos1			int,
@@ -698,12 +698,12 @@ CREATE TABLE t_pub_gift_branch(
 	            if @oper_type = 'C'		--C.礼券使用情况
 	            begin
 		            select @li_use = isnull(count(1),0) from t_pub_gift_certificate g with(nolock),t_rm_vip_info v with(nolock),t_pub_gift_type t with(nolock) 
-					            where g.card_id = v.card_id and g.gift_type = t.gift_type_id and status= '2' and g.card_id=@card_id and v.oper_id = @oper_id and t.gift_type <> '1'
+					            where g.card_id = v.card_id and g.gift_type = t.gift_type_id and status= '2' and g.card_id=@card_id and isnull(v.oper_id,'') like @oper_id and t.gift_type <> '1'
 		            select @li_notuse = isnull(count(1),0) from t_pub_gift_certificate g with(nolock),t_rm_vip_info v with(nolock),t_pub_gift_type t with(nolock)  
 					            where g.card_id = v.card_id and g.gift_type = t.gift_type_id and status= '1' and end_date > getdate() and 
 						              g.card_id=@card_id and isnull(v.oper_id,'') like @oper_id and t.gift_type <> '1'
 		            select @li_past = isnull(count(1),0) from t_pub_gift_certificate g with(nolock),t_rm_vip_info v with(nolock),t_pub_gift_type t with(nolock) 
-					            where g.card_id = v.card_id and g.gift_type = t.gift_type_id and status= '1' and end_date < getdate() and g.card_id=@card_id and v.oper_id = @oper_id and t.gift_type <> '1'
+					            where g.card_id = v.card_id and g.gift_type = t.gift_type_id and status= '1' and end_date < getdate() and g.card_id=@card_id and isnull(v.oper_id,'') like @oper_id and t.gift_type <> '1'
 
 		            select @li_use as use_num,		--已使用张数
 					               @li_notuse as not_usenum,--未使用张数
@@ -918,7 +918,7 @@ CREATE TABLE t_pub_gift_branch(
 					            --20200520 设置券可用类别为0101(二级类别)，如商品所属类别为010101（三级类别），券不可用，需优化
 					            select @count = count(1),@sum_qty = sum(qty),@sum_amt = sum(amount) from #sale_item 
 --					            where left(#sale_item.item_clsno,2) in(select rangeno from dbo.fn_sxstr_tab(@gift_range))
-					            where charindex( (select rangeno from dbo.fn_sxstr_tab(@gift_range_temp)),#sale_item.item_clsno) = 1
+					            where exists(select 1 from dbo.fn_sxstr_tab(@gift_range_temp) r where charindex(r.rangeno,#sale_item.item_clsno) = 1)
 
 					            if len(@gift_range) > 0
 						            set @gift_ranname = dbo.fn_sxstr_cls(@gift_range,'1') 
@@ -933,7 +933,7 @@ CREATE TABLE t_pub_gift_branch(
 									end
 					            select @count = count(1),@sum_qty = sum(qty),@sum_amt = sum(amount) from #sale_item 
 --					            where left(#sale_item.item_brand,2) in(select rangeno from dbo.fn_sxstr_tab(@gift_range))
-					            where charindex( (select rangeno from dbo.fn_sxstr_tab(@gift_range_temp)),#sale_item.item_brand) = 1
+					            where exists(select 1 from dbo.fn_sxstr_tab(@gift_range_temp) r where charindex(r.rangeno,#sale_item.item_brand) = 1)
 					            if len(@gift_range) > 0
 						            set @gift_ranname = dbo.fn_sxstr_brand(@gift_range,'2') 
 						            set @condstr1 = '购买品牌('+@gift_ranname+')下商品'
