@@ -1435,6 +1435,9 @@ create proc pr_get_promote_rec(@plan_no varchar(20))
 	            else
 		            break
             End
+            set @tmpCardId=SUBSTRING(@cardIdList,@startIndex,len(@cardIdList)-@startIndex+1)
+            if len(@tmpCardId) > 0 and not exists(select 1 from @CardIdTableVar where card_id = @tmpCardId)
+                insert into @CardIdTableVar select @tmpCardId
             set @flag = '1'
         end
         else
