@@ -193,10 +193,10 @@ namespace PubConsole
                     {
                         LogWriter.WriteLog("t_msp_mess_flow表不存在,未生成消息记录!");
                     }
-                    // Success is reported whenever the send call returns, whatever errcode the
-                    // service gave. Only an exception yields "0".
-                    result.ErrorCode = "1";
-                    result.ErrorMessage = "";
+                    // Success is reported only when the service returns errcode "0". Any other
+                    // errcode, or an exception, yields "0".
+                    result.ErrorCode = errcode == "0" ? "1" : "0";
+                    result.ErrorMessage = errcode == "0" ? "" : errorMsg;
                     LogWriter.WriteLog("云链推送消息出参：" + returnStr);
                 }
             }

@@ -143,8 +143,8 @@ namespace Tests.Part003
             var pm = new PromManager();
             using (var cloud = CloudChain())
             {
-                // No touser: the service refuses it, and the refusal is logged; still ErrorCode "1".
-                Assert.Equal("1", (string)Result(pm.SendMpMessage(Message.Replace("'oPARENT'", "''"), false))["ErrorCode"]);
+                // No touser: the service refuses it, the refusal is logged and answered with ErrorCode "0".
+                Assert.Equal("0", (string)Result(pm.SendMpMessage(Message.Replace("'oPARENT'", "''"), false))["ErrorCode"]);
                 Assert.Equal("invalid openid", Part003Env.Query("select error from t_msp_mess_flow").Rows[0]["error"]);
 
                 Part003Env.Query("drop table t_msp_mess_flow");
