@@ -76,7 +76,7 @@ namespace Tests.Part004
             first[0].title = "changed";
             var second = ColsDefaultSetting.Clone("AOGrid");
 
-            Assert.Equal(new[] { "fee_code", "dfgdfg", "fee_amount", "memo" }, second.Select(c => c.field));
+            Assert.Equal(new[] { "fee_code", "fee_name", "fee_amount", "memo" }, second.Select(c => c.field));
             Assert.Equal("费用代码", second[0].title);
             Assert.All(second, c => Assert.Equal("AOGrid", c.flag));
             Assert.Equal(new[] { "cb", "id", "name" }, ColsDefaultSetting.Clone("BaseSelectTransTypeGridMany").Select(c => c.field));

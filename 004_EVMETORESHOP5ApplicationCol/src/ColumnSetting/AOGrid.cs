@@ -36,7 +36,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
                 new t_sys_grid_column_setting
                 {
                     flag = "AOGrid",
-                    field = "dfgdfg",
+                    field = "fee_name",
                     title = "费用名称",
                     width = 120,
                     align = "left",
