@@ -3,9 +3,8 @@ using EVMETOR.ESHOP5.Entity;
 namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {
     /// <summary>
-    /// Customer sales by salesperson and category; the first two rows use the flag
-    /// "RptCustSaleQueryCusOper" and the rest use "RptCustSaleQueryOperCusCls", so a lookup by one
-    /// flag only returns part of the set.
+    /// Customer sales by salesperson and category; every row uses the flag
+    /// "RptCustSaleQueryOperCusCls".
     /// </summary>
     public class RptCustSaleQueryOperCusCls : IColumnSettings
     {
@@ -18,8 +17,8 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
             // sml_qty and sml_amt leave checkbox empty, while every other row sets it to "0".
             var column = new List<t_sys_grid_column_setting>()
             {
-                new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryCusOper",field="order_man",title="业务员编码",width=90,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 0, editable = "", operId = ""},
-               new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryCusOper",field="oper_name",title="业务员名称",width=120,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 1, editable = "", operId = ""},
+                new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryOperCusCls",field="order_man",title="业务员编码",width=90,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 0, editable = "", operId = ""},
+               new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryOperCusCls",field="oper_name",title="业务员名称",width=120,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 1, editable = "", operId = ""},
                new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryOperCusCls",field="sup_no",title="客户编码",width=90,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 2, editable = "", operId = ""},
                new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryOperCusCls",field="sup_name",title="客户名称",width=120,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 3, editable = "", operId = ""},
                new t_sys_grid_column_setting(){ flag= "RptCustSaleQueryOperCusCls",field="item_clsno",title="类别编码",width=90,align="left",halign="center",formatter="",editor="",sortable="1",hidden="0",checkbox="0",isPrint="1",styler="",orderIndex = 4, editable = "", operId = ""},
