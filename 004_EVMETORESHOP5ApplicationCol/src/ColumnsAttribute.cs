@@ -18,9 +18,11 @@ namespace EVMETOR.ESHOP5.Application.Col
         /// <param name="formatter"></param>
         public ColumnsAttribute(int orderIndex, string title, int width, string formatter = "")
         {
-            // The orderIndex, title, width and formatter arguments are not stored. width and
-            // formatter keep their default values, unlike in the parameterless constructor, which
-            // sets width to 110 and formatter to "".
+            // The orderIndex, title, width and formatter arguments are stored as given.
+            this.orderIndex = orderIndex;
+            this.title = title;
+            this.width = width;
+            this.formatter = formatter;
             align = "left";
             halign = "center";
             editor = "";
