@@ -66,7 +66,7 @@ namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
             // right. The nine widths add up to 1080.
             var result = new List<PrintGridColumnDTO>() {
                 new PrintGridColumnDTO(){ temp_no=-1, field="branch_no",title="门店编码",hidden=false,width=100,orderIndex=1,align="center", halign="center",formatter="",sum="0"},
-                new PrintGridColumnDTO(){ temp_no=-1, field="branch_name",title="门店名称",hidden=false,width=200,orderIndex=2,align="center", halign="center",formatter="price",sum="0"},
+                new PrintGridColumnDTO(){ temp_no=-1, field="branch_name",title="门店名称",hidden=false,width=200,orderIndex=2,align="center", halign="center",formatter="",sum="0"},
                 new PrintGridColumnDTO(){ temp_no=-1, field="item_no",title="货号",hidden=false,width=100,orderIndex=3,align="center", halign="center",formatter="",sum="0"},
                 new PrintGridColumnDTO(){ temp_no=-1, field="item_name",title="品名",hidden=false,width=240,orderIndex=4,align="center", halign="center",formatter="",sum="0"},
                 new PrintGridColumnDTO(){ temp_no=-1, field="item_clsno",title="类别编码",hidden=false,width=80,orderIndex=5,align="center", halign="center",formatter="",sum="0"},
