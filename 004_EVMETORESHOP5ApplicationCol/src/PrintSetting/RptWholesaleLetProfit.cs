@@ -26,8 +26,8 @@ namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
                 new PrintGridColumnDTO(){field="sup_name",title= "客户名称",width= 120,align= "left",halign= "center",formatter=  "", hidden=false, orderIndex=5},
                 new PrintGridColumnDTO(){field="order_man",title= "业务员",width= 70,align= "left",halign= "center",formatter=  "",hidden=false, orderIndex=6},
                 new PrintGridColumnDTO(){field="work_date",title= "交易日期",width= 150,align= "left",halign= "center",formatter=  "datetime", hidden=false, orderIndex=7},
-                new PrintGridColumnDTO(){field="orgi_amt",title= "销售金额",width = 90,align="right",halign="center", formatter ="amount" ,hidden = false, orderIndex=8},
-                new PrintGridColumnDTO(){field="sheet_amt",title= "原价金额",width = 90,align="right",halign="center", formatter ="amount" ,hidden = false, orderIndex=9},
+                new PrintGridColumnDTO(){field="sheet_amt",title= "销售金额",width = 90,align="right",halign="center", formatter ="amount" ,hidden = false, orderIndex=8},
+                new PrintGridColumnDTO(){field="orgi_amt",title= "原价金额",width = 90,align="right",halign="center", formatter ="amount" ,hidden = false, orderIndex=9},
                 new PrintGridColumnDTO(){field="prifit_amt",title= "让利金额",width = 90,align="right",halign="center", formatter ="amount" ,hidden = false, orderIndex=10},
             };
             // A new list is built on every call, so a caller can reorder or hide columns without
