@@ -212,7 +212,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             // A button is matched back to its item by TagValue against Tag.ToString(), so two
             // items sharing a TagValue resolve to the first one. The first match is reported, not
             // the clicked one.
-            ButtonItem item = Source.FirstOrDefault(es => { return es.TagValue == label.Tag.ToString(); });
+            ButtonItem item = Source.FirstOrDefault(es => { return es.TagValue == (label.Tag == null ? null : label.Tag.ToString()); });
             this._selectedItem = item;
             // Clears the previous highlight before setting the new one, so at most one button
             // shows as selected.
