@@ -78,10 +78,12 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             set
             {
                 _Text = value;
+                base.Text = value;
+                this.Invalidate();
             }
         }
 
-        [DefaultValue(true)]
+        [DefaultValue(false)]
         [Description("是否选中")]
         public new bool Checked
         {
@@ -168,7 +170,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit
         protected override void OnPaint(PaintEventArgs e)
         {
             GDIHelper.InitializeGraphics(e.Graphics);
-            e.Graphics.Clear(this._BackColor);
+            e.Graphics.Clear(this.BackColor);
             if (!this.Enabled)
             {
                 _borderColor = Color.Gray;
