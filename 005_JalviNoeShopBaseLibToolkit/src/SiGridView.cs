@@ -201,7 +201,8 @@ namespace JalviNo.eShop.BaseLib.Toolkit
                 // unique per list.
                 DtGrdCol.DataPropertyName = Columns[i].field; //绑定   
                 DtGrdCol.Name = Columns[i].field;  //设置列名   
-                DtGrdCol.SortMode = DataGridViewColumnSortMode.Automatic;//是否排序   
+                DtGrdCol.SortMode = Columns[i].sortable ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;//是否排序   
+                DtGrdCol.Visible = !Columns[i].hidden;//是否隐藏
                 DtGrdCol.HeaderText = Columns[i].title;  //设置列标题  
 
                 DtGrdCol.DefaultCellStyle.Alignment = GridViewExtension.AlignConverter(MyDataGrid, Columns[i].align);
