@@ -31,6 +31,11 @@ namespace Tests.Part007
             Assert.Equal("单据不存在或没有审核.", unapproved.message);
             Assert.False(service.CreateFJOutSheet("JH9999").success);
             Assert.Empty(db.Query<string>("select out_sheetno from t_jh_outsheet where jh_sheetno<>'JH0001'"));
+
+            // A voucher too short for its type fails the sheet, and the vouchers before it are not kept.
+            db.Query<int>("update t_jh_sheet_master set voucher_list='DO0002|X', approve_flag='1' where sheet_no='JH0002'");
+            Assert.False(service.CreateFJOutSheet("JH0002").success);
+            Assert.Empty(db.Query<string>("select out_sheetno from t_jh_outsheet where jh_sheetno='JH0002'"));
         }
 
         [Fact]
@@ -61,6 +66,19 @@ namespace Tests.Part007
             Assert.Equal(new[] { "2:P0100", "3:P0100" }, result.Result.Select(x => x.flow_id + ":" + x.package_no));
             Assert.Equal(new[] { "P0100", "P0100" }, new long[] { 2, 3 }.Select(PackageOf));
             Assert.Equal(new[] { "1001/0/JH0001" }, db.Query<string>("select oper_id||'/'||print_flag||'/'||sheet_no from t_jh_package_info where package_no='P0100'"));
+
+            // An item that matches no line fails the whole save: no line gets the new box.
+            var unmatched = service.SavePackageNo(new CreateOnePackageNoDto
+            {
+                sheet_no = "JH0001", package_no = "P0101", oper_id = "1001",
+                items = new List<JHDetailItemDto>
+                {
+                    new JHDetailItemDto { flow_id = 2, item_no = "10002", voucher_no = "SS0001" },
+                    new JHDetailItemDto { flow_id = 9, item_no = "99999", voucher_no = "SS0001" },
+                }
+            });
+            Assert.False(unmatched.success);
+            Assert.Equal("P0100", PackageOf(2));
         }
 
         [Fact]

@@ -50,8 +50,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
         /// <returns></returns>
         public ResponseDto CreateFJOutSheet(string sheet_no)
         {
-            // The statements below run through this.Connection, a separate connection, and pass no
-            // transaction. They are not covered by trans.
+            // The statements below run on dbConnection and pass trans, so they are covered by it.
             using (IDbConnection dbConnection = PickingToolService.Instance.Connection)
             {
                 dbConnection.Open();
@@ -60,10 +59,10 @@ namespace JalviNo.eShop.Tools.Picking.Services
                     try
                     {
                         string strsql = "select voucher_list from t_jh_sheet_master with(nolock) where sheet_no=@sheet_no and approve_flag='1'";
-                        var worksheet_no = Dapper.SqlMapper.Query<string>(this.Connection, strsql, new
+                        var worksheet_no = Dapper.SqlMapper.Query<string>(dbConnection, strsql, new
                         {
                             sheet_no = sheet_no
-                        }).FirstOrDefault();
+                        }, trans).FirstOrDefault();
                         if (string.IsNullOrEmpty(worksheet_no))
                         {
                             trans.Commit();
@@ -81,12 +80,12 @@ namespace JalviNo.eShop.Tools.Picking.Services
                         string spesql = @"insert into t_jh_outsheet(jh_sheetno,out_sheetno,trans_no,out_type) values(@jh_sheetno,@out_sheetno,@trans_no,'0')";
                         foreach (var voucher_no in voucher_list)
                         {
-                            SqlMapper.Execute(this.Connection, spesql, new
+                            SqlMapper.Execute(dbConnection, spesql, new
                             {
                                 jh_sheetno = sheet_no,
                                 out_sheetno = voucher_no,
                                 trans_no = voucher_no.Substring(0, 2)
-                            });
+                            }, trans);
                         }
 
                         trans.Commit();
@@ -218,9 +217,13 @@ namespace JalviNo.eShop.Tools.Picking.Services
                             }
                         }
 
-                        // The result of this call is ignored. Items that match no detail row stop
-                        // the loop, but the transaction still commits.
-                        PickingToolService.Instance.UpdatePackageForSheetDetail(trans, dto);
+                        // Items that match no detail row stop the loop, and the whole save is
+                        // rolled back.
+                        if (!PickingToolService.Instance.UpdatePackageForSheetDetail(trans, dto))
+                        {
+                            trans.Rollback();
+                            return new QueryResponseDto<JHDetailItemDto>() { success = false };
+                        }
 
 
 
