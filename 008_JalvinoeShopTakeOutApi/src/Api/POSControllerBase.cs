@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -7,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Web;
@@ -95,6 +97,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
 
                         byte[] bytes = Convert.FromBase64String(str);
                         var binFormatter = new BinaryFormatter();
+                        binFormatter.Binder = new DataTableOrDataSetBinder();
                         using (System.IO.Stream memStream = new MemoryStream(bytes))
                         {
                             var o = binFormatter.Deserialize(memStream);
@@ -115,6 +118,23 @@ namespace Jalvino.eShop.TakeOutApi.Api
             }
 
 
+        }
+
+        /// <summary>
+        /// Binds only the types that a DataTable or DataSet writes for its schema and rows.
+        /// </summary>
+        private sealed class DataTableOrDataSetBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = typeof(DataTable).Assembly.GetType(typeName) ?? typeof(object).Assembly.GetType(typeName);
+                if (type != null && (type.Assembly == typeof(DataTable).Assembly || type.IsValueType || type == typeof(Version)
+                    || type == typeof(ArrayList) || type == typeof(BitArray) || type == typeof(Hashtable) || type.FullName == "System.UnitySerializationHolder"))
+                {
+                    return type;
+                }
+                throw new SerializationException("Type not allowed: " + typeName);
+            }
         }
 
         protected string GetHeader(string key)
