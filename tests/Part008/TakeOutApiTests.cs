@@ -73,6 +73,7 @@ namespace Tests.Part008
             Assert.Contains("channel=mtr&poi_id=880001", (string)unbind["url"]);
 
             var wrong = site.Post("TakeOut/UpdateBranchSyncStock", new { details = new[] { new { Id = 1, isSyncStock = true, SyncStockNo = "0002" } } });
+            Assert.Equal("fail", (string)wrong["status"]);
             Assert.Equal("0002仓库不存在！", (string)wrong["message"]["msg"]);
             var ok = site.Post("TakeOut/UpdateBranchSyncStock", new { details = new[] { new { Id = 1, isSyncStock = true, SyncStockNo = "CK001" } } });
             Assert.Equal("success", (string)ok["status"]);

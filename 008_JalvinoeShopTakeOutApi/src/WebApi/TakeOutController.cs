@@ -190,6 +190,7 @@ namespace Jalvino.eShop.TakeOutApi.WebApi
             }
             else
             {
+                retValue.status = "fail";
                 retValue.message.msg = msg;
             }
 
