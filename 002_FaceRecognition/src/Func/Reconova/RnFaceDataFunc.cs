@@ -15,7 +15,7 @@ namespace FaceRecognition.Func.Reconova
             funcResult.Status = FuncResultStatus.Fail;
             try
             {
-                // Signs in only when no token is cached; a cached token is reused as is.
+                // Signs in only when no token is cached; a cached token is reused until the platform rejects it.
                 if (param.FaceSettingData.RnSignData == null)
                 {
                     FuncResult<bool> signIn = this.SignIn(param);
@@ -128,6 +128,7 @@ namespace FaceRecognition.Func.Reconova
                 if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("未经授权"))
                 {
                     funcResult.Msg = "平台授权码错误";
+                    param.FaceSettingData.RnSignData = null;
                 }
                 else if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("404"))
                 {
