@@ -15,11 +15,11 @@ using Xunit;
 namespace Tests.Part002
 {
     /// <summary>
-    /// FaceMaragerForPB (step 2) against the stand-ins: the platforms on a free port of 127.0.0.1, the USB capture SDK and
+    /// FaceMaragerForPB against the stand-ins: the platforms on a free port of 127.0.0.1, the USB capture SDK and
     /// FacePortal, the network camera on 127.0.0.1 (MicroCameraV2Host in tests/App.config).
     /// </summary>
     [Collection("Part002")]
-    public class Step2RecognitionTests : IClassFixture<Step2RecognitionTests.PlatformsOnFreePort>
+    public class RecognitionPlatformTests : IClassFixture<RecognitionPlatformTests.PlatformsOnFreePort>
     {
         /// <summary>The platforms' stand-in for this class's tests, stopped after them.</summary>
         public sealed class PlatformsOnFreePort : IDisposable
@@ -42,7 +42,7 @@ namespace Tests.Part002
         private const char Sep = (char)2, Eq = (char)3;
         private readonly FacePlatformServer platforms;
 
-        public Step2RecognitionTests(PlatformsOnFreePort fixture)
+        public RecognitionPlatformTests(PlatformsOnFreePort fixture)
         {
             platforms = fixture.Server;
         }
