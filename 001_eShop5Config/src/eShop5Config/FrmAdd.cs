@@ -123,12 +123,12 @@ namespace eShop5Config
             else
             {
                 AppDataConfig installedAppDataCfg = new AppDataConfig();
-                var xmlSerializ = new System.Xml.Serialization.XmlSerializer(typeof(AppDataConfig));
+                var xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(AppDataConfig));
 
                 // The config file is read as UTF-8.
                 using (StreamReader reader = new StreamReader(appConfigPath, System.Text.Encoding.UTF8))
                 {
-                    installedAppDataCfg = xmlSerializ.Deserialize(reader) as AppDataConfig;
+                    installedAppDataCfg = xmlSerializer.Deserialize(reader) as AppDataConfig;
                 }
                 if (!readDbConfig(folderPath, out ExampleName, out DBPort, out DBName, out Account, out Password))
                 {
@@ -253,7 +253,7 @@ namespace eShop5Config
             string regKey = @"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall";
 
             List<string> subKeys = new List<string>();
-            List<string> keyLilst = new List<string>();
+            List<string> keyList = new List<string>();
             List<RegProductInfo> installedProducts = new List<RegProductInfo>();
 
             subKeys = SIFunc.GetRegKey(regKey);
@@ -263,7 +263,7 @@ namespace eShop5Config
                 // products.
                 if (subKey.IndexOf(".{EW") > -1 || subKey.IndexOf(".{EY") > -1 || subKey.IndexOf(".{WT") > -1 || subKey.IndexOf(".{ES") > -1 || subKey.IndexOf(".{EB") > -1 || subKey.IndexOf(".{EF") > -1)
                 {
-                    keyLilst.Add(subKey);
+                    keyList.Add(subKey);
                     string DisplayName = SIFunc.GetRegistryValue(subKey, "DisplayName").ToString();
                     string InstallLocation = SIFunc.GetRegistryValue(subKey, "InstallLocation").ToString();
                     string DBName = SIFunc.GetRegistryValue(subKey, "DBName").ToString();
@@ -394,12 +394,12 @@ namespace eShop5Config
             if (System.IO.File.Exists(eShopCfgPath))
             {
                 //兼容加密插件修改连接
-                var encryption = new System.Web.Script.Serialization.JavaScriptSerializer();
+                var jsonSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
                 // When eShopEN.ini exists the attribute is wrapped twice: it is decrypted with the
                 // inner key, then with the outer key, and the result is read as a JSON string
                 // literal. A null result means the text was not a valid string, so the path is
                 // rejected.
-                connectionString = encryption.Deserialize<string>(SIString.DESDecrypt(SIString.DESDecrypt(xe.GetAttribute("connectionString"), "YOUR_INNER_DES_KEY"), "YOUR_OUTER_DES_KEY")); 
+                connectionString = jsonSerializer.Deserialize<string>(SIString.DESDecrypt(SIString.DESDecrypt(xe.GetAttribute("connectionString"), "YOUR_INNER_DES_KEY"), "YOUR_OUTER_DES_KEY")); 
                 if (connectionString == null)
                 {
                     MessageBox.Show("请选择正确的路径，并确认所选路径对应系统能正常运行！", GlobalVar.AppTitle);
@@ -521,8 +521,7 @@ namespace eShop5Config
             appDataConfigItem.RegisterInfo = _AddProduct.RegisterInfo;
             // AddNewApp writes the entry directly. It needs no connection test and no check of the
             // test button.
-            string appId = saveNewAppCfg(appDataConfigItem, appConfigPath);
-            appDataConfigItem.AppId = appId;
+            appDataConfigItem.AppId = saveNewAppCfg(appDataConfigItem, appConfigPath);
             return appDataConfigItem;
         }
         private List<AppDataConfigItem> getInstalledCfgApps()
@@ -532,10 +531,10 @@ namespace eShop5Config
             string appConfigPath = Path.Combine(Application.StartupPath, GlobalVar.AppDataConfigFilename);
             if (File.Exists(appConfigPath))
             {
-                var xmlSerializ = new System.Xml.Serialization.XmlSerializer(typeof(AppDataConfig));
+                var xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(AppDataConfig));
                 using (TextReader reader = new StringReader(System.IO.File.ReadAllText(appConfigPath)))
                 {
-                    appDataCfgs = xmlSerializ.Deserialize(reader) as AppDataConfig;
+                    appDataCfgs = xmlSerializer.Deserialize(reader) as AppDataConfig;
                 }
                 SIFunc.GetServices();
                 AppDataConfigItem installedApp;

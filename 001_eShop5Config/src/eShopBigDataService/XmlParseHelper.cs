@@ -89,10 +89,10 @@ namespace eShopBigDataService
         {
             XmlDocument doc = GetDoc();
 
-            XmlNode XmlNode = doc.CreateNode(XmlNodeType.Element, name, null);
-            XmlNode.InnerText = value;
-            parent.AppendChild(XmlNode);
-            return XmlNode;
+            XmlNode node = doc.CreateNode(XmlNodeType.Element, name, null);
+            node.InnerText = value;
+            parent.AppendChild(node);
+            return node;
         }
 
         private XmlNode CreateNode(XmlDocument doc, XmlNode parentNode, string name, string value)
@@ -151,7 +151,7 @@ namespace eShopBigDataService
         public List<KeyValuePair<string, string>> GetAllProducts()
         {
             XmlNode Products = SelectSingleNode("AppSet/ProductSet");
-            List<KeyValuePair<string, string>> p = new List<KeyValuePair<string, string>>();
+            List<KeyValuePair<string, string>> productList = new List<KeyValuePair<string, string>>();
             XmlNodeList Productslst = Products.ChildNodes;
             // Each child is cast to XmlElement by GetNodeAttribute, so ProductSet must hold only
             // elements; a comment or text node would throw.
@@ -161,10 +161,10 @@ namespace eShopBigDataService
                 string value = GetNodeAttribute(item, "Value");
                 value = SIString.DESDecrypt(value);
                 KeyValuePair<string, string> kp = new KeyValuePair<string, string>(key, value);
-                p.Add(kp);
+                productList.Add(kp);
             }
 
-            return p;
+            return productList;
 
         }
         public void DelProduct(string Db)
