@@ -110,13 +110,13 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             tbPanel.Padding = new Padding(1);
             tbPanel.Margin = new Padding(0);
             tbPanel.CellBorderStyle = TableLayoutPanelCellBorderStyle.None;
-            int wi = tbPanel.Width - tbPanel.Padding.Horizontal;
+            int inner_width = tbPanel.Width - tbPanel.Padding.Horizontal;
             // Each column gets the floored share of the inner width. For example, 100 px over 3
             // columns gives 33 px each with 1 px left over.
-            int each_width = (int)Math.Floor(wi * 1D / _colCount);
+            int each_width = (int)Math.Floor(inner_width * 1D / _colCount);
             // Half the leftover width goes to each side as margin to centre the columns. With 1 px
             // left over, integer division gives 0, so nothing is added.
-            int padding_width = (wi - each_width * _colCount) / 2;
+            int padding_width = (inner_width - each_width * _colCount) / 2;
 
             tbPanel.ColumnCount = _colCount;
             tbPanel.Margin = new Padding(padding_width > 0 ? padding_width : 0, 0

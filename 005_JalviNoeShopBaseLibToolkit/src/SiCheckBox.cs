@@ -180,8 +180,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit
                 _borderColor = Color.Red;
             }
             // Centre the box vertically. With Height 20 and a 14px box: Y = 10 - 7 = 3.
-            int Height = this.Height;
-            Rectangle rBox = new Rectangle(_Margin, Height / 2 - _BoxSize.Height / 2, _BoxSize.Width, _BoxSize.Height);
+            Rectangle rBox = new Rectangle(_Margin, this.Height / 2 - _BoxSize.Height / 2, _BoxSize.Width, _BoxSize.Height);
             Size sText = e.Graphics.MeasureString(Text, this.Font).ToSize();
             Rectangle rText = new Rectangle();
             // Text starts one margin right of the box: 2 + 14 + 2 = 18.

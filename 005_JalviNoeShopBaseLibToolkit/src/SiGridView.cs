@@ -141,11 +141,11 @@ namespace JalviNo.eShop.BaseLib.Toolkit
         /// grid 控件配置对象
         /// </summary>
         public SiGridView MyDataGrid;
-        private List<GridViewColumn> _colums;
+        private List<GridViewColumn> _columns;
         /// <summary>
         /// 获取列数
         /// </summary>
-        internal List<GridViewColumn> Columns { get { return this._colums; } }
+        internal List<GridViewColumn> Columns { get { return this._columns; } }
 
         /// <summary>
         /// 设置grid
@@ -167,7 +167,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit
         {
             // A null list is ignored, and the previous columns stay.
             if (columns == null) return this;
-            this._colums = columns;
+            this._columns = columns;
             this.CreateGridColumns();
             return this;
         }
@@ -179,11 +179,11 @@ namespace JalviNo.eShop.BaseLib.Toolkit
             MyDataGrid.Columns.Clear();
             // order sets the on-screen position: the columns are added sorted by it (a stable
             // sort, so equal orders keep their list position).
-            List<GridViewColumn> Columns = this.Columns.OrderBy(c => c.order).ToList();//显示顺序
+            List<GridViewColumn> orderedColumns = this.Columns.OrderBy(c => c.order).ToList();//显示顺序
             DataGridViewColumn DtGrdCol = new DataGridViewColumn();
-            for (int i = 0; i < Columns.Count; i++)
+            for (int i = 0; i < orderedColumns.Count; i++)
             {
-                switch (Columns[i].type)
+                switch (orderedColumns[i].type)
                 {
                     case GridColumnTypeEnum.Text:
                         DtGrdCol = new DataGridViewTextBoxColumn();
@@ -195,20 +195,20 @@ namespace JalviNo.eShop.BaseLib.Toolkit
                         DtGrdCol = new DataGridViewLinkColumn();
                         break;
                 }
-                DtGrdCol.Width = Columns[i].width;
+                DtGrdCol.Width = orderedColumns[i].width;
                 DtGrdCol.DividerWidth = 0;
                 // field serves as both the data binding and the column Name, so it should be
                 // unique per list.
-                DtGrdCol.DataPropertyName = Columns[i].field; //绑定   
-                DtGrdCol.Name = Columns[i].field;  //设置列名   
-                DtGrdCol.SortMode = Columns[i].sortable ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;//是否排序   
-                DtGrdCol.Visible = !Columns[i].hidden;//是否隐藏
-                DtGrdCol.HeaderText = Columns[i].title;  //设置列标题  
+                DtGrdCol.DataPropertyName = orderedColumns[i].field; //绑定   
+                DtGrdCol.Name = orderedColumns[i].field;  //设置列名   
+                DtGrdCol.SortMode = orderedColumns[i].sortable ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;//是否排序   
+                DtGrdCol.Visible = !orderedColumns[i].hidden;//是否隐藏
+                DtGrdCol.HeaderText = orderedColumns[i].title;  //设置列标题  
 
-                DtGrdCol.DefaultCellStyle.Alignment = GridViewExtension.AlignConverter(MyDataGrid, Columns[i].align);
-                DtGrdCol.DefaultCellStyle.WrapMode = Columns[i].wrapmode;
+                DtGrdCol.DefaultCellStyle.Alignment = GridViewExtension.AlignConverter(MyDataGrid, orderedColumns[i].align);
+                DtGrdCol.DefaultCellStyle.WrapMode = orderedColumns[i].wrapmode;
 
-                DtGrdCol.HeaderCell.Style.Alignment = GridViewExtension.AlignConverter(MyDataGrid, Columns[i].halign);
+                DtGrdCol.HeaderCell.Style.Alignment = GridViewExtension.AlignConverter(MyDataGrid, orderedColumns[i].halign);
 
                 MyDataGrid.Columns.Add(DtGrdCol);
 

@@ -227,8 +227,8 @@ namespace JalviNo.eShop.BaseLib.Toolkit
                 //填充圆形控件，需要取小的方向
                 int min = Math.Min(this.ClientRectangle.Size.Height,this.ClientRectangle.Size.Width);
                 // Centres a square in the client area, e.g. 100x60 gives a 60x60 square at (20,0).
-                var temp = new Point((this.ClientRectangle.Size.Width - min) / 2, (this.ClientRectangle.Size.Height - min) / 2);
-                rect = new Rectangle(temp, new Size(min, min));
+                var squareLocation = new Point((this.ClientRectangle.Size.Width - min) / 2, (this.ClientRectangle.Size.Height - min) / 2);
+                rect = new Rectangle(squareLocation, new Size(min, min));
             }
             DrawBackground(g, rect, this.BackColor, _roundStyle, 4, Color.Gray);
             DrawText(g, rect, this.ForeColor);

@@ -71,10 +71,10 @@ namespace JalviNo.eShop.BaseLib.Net
                 return this;
 
             // remove leading question mark
-            string tmp = ExtractQuerystring(s);
+            string query = ExtractQuerystring(s);
 
             // Empty pieces from "&&" or a trailing "&" are skipped.
-            foreach (string keyValPair in tmp.Split('&'))
+            foreach (string keyValPair in query.Split('&'))
             {
                 if (!string.IsNullOrEmpty(keyValPair))
                 {
