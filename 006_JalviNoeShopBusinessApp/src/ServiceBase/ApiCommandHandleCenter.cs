@@ -33,7 +33,7 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
 			var service = context.GetRequestValue("service", "");
 			var command = context.GetRequestValue("command", "");
 
-			var jsonSerialer = ObjectContainer.Resolve<IJsonSerializer>();
+			var jsonSerializer = ObjectContainer.Resolve<IJsonSerializer>();
 
 			if (string.IsNullOrEmpty(service))
 			{
@@ -52,9 +52,9 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
 
 			var handleType = handleTypeDic[service];
 
-			var o = ObjectContainer.ResolveNamed(service, handleType);
+			var handlerInstance = ObjectContainer.ResolveNamed(service, handleType);
 
-			var handle = o as IBusinessContext;
+			var handle = handlerInstance as IBusinessContext;
 			handle.context = context;
 
 			var method = handleType.GetMethod(command, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static, null, Type.EmptyTypes, null);
@@ -64,9 +64,9 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
 				throw new MissingMethodException(handleType.FullName, command);
 			}
 
-			var reValue = method.Invoke(method.IsStatic ? null : o, null);
+			var reValue = method.Invoke(method.IsStatic ? null : handlerInstance, null);
 
-			return jsonSerialer.Serialize(reValue);
+			return jsonSerializer.Serialize(reValue);
 		}
 	}
 }

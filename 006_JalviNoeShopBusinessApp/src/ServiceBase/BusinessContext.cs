@@ -249,8 +249,7 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
             if (this.DicQueryParams.ContainsKey(key) == false) return null;
             try
             {
-                var obj = Convert.ToDateTime(this.DicQueryParams[key]);
-                return obj;
+                return Convert.ToDateTime(this.DicQueryParams[key]);
             }
             catch (Exception) { return null; }
         }
@@ -267,16 +266,16 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
             if (this.DicQueryParams.ContainsKey(key) == false) return defaultV;
             try
             {
-                // A null or non-text value turns into "" here, so obj is never null for the Trim
+                // A null or non-text value turns into "" here, so text is never null for the Trim
                 // call below.
-                string obj = SIString.TryStr(this.DicQueryParams[key], "");
+                string text = SIString.TryStr(this.DicQueryParams[key], "");
                 bool v = defaultV;
                 // bool.TryParse accepts "True"/"false" in any case with surrounding spaces;
                 // anything else, such as "1" or "yes", falls through and counts as false, not
                 // defaultV. defaultV is returned only for a missing key or an exception.
-                if (!bool.TryParse(obj, out v))
+                if (!bool.TryParse(text, out v))
                 {
-                    return obj.Trim().ToLower() == "true";
+                    return text.Trim().ToLower() == "true";
                 }
                 return v;
             }
@@ -301,8 +300,7 @@ namespace JalviNo.eShop.BusinessApp.ServiceBase
                 // IJsonSerializer must be registered before any request reads a typed parameter;
                 // if the lookup throws, the catch below also turns that into default(T).
                 var jser = ObjectContainer.Resolve<IJsonSerializer>();
-                var obj = jser.GetObjFromToken<T>(this.DicQueryParams[key]);
-                return obj;
+                return jser.GetObjFromToken<T>(this.DicQueryParams[key]);
             }
             catch (Exception) { return default(T); }
         }
