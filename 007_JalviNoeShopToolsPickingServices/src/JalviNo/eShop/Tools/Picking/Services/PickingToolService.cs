@@ -59,11 +59,11 @@ namespace JalviNo.eShop.Tools.Picking.Services
                     try
                     {
                         string strsql = "select voucher_list from t_jh_sheet_master with(nolock) where sheet_no=@sheet_no and approve_flag='1'";
-                        var worksheet_no = Dapper.SqlMapper.Query<string>(dbConnection, strsql, new
+                        var voucher_list_str = Dapper.SqlMapper.Query<string>(dbConnection, strsql, new
                         {
                             sheet_no = sheet_no
                         }, trans).FirstOrDefault();
-                        if (string.IsNullOrEmpty(worksheet_no))
+                        if (string.IsNullOrEmpty(voucher_list_str))
                         {
                             trans.Commit();
                             return new ResponseDto()
@@ -75,12 +75,12 @@ namespace JalviNo.eShop.Tools.Picking.Services
                         // voucher_list is a '|' separated list; each entry becomes one row of type
                         // '0'. trans_no is the first two characters, so a voucher shorter than two
                         // characters throws and the method returns success false.
-                        var voucher_list = worksheet_no.Split('|');
+                        var voucher_list = voucher_list_str.Split('|');
 
-                        string spesql = @"insert into t_jh_outsheet(jh_sheetno,out_sheetno,trans_no,out_type) values(@jh_sheetno,@out_sheetno,@trans_no,'0')";
+                        string insertsql = @"insert into t_jh_outsheet(jh_sheetno,out_sheetno,trans_no,out_type) values(@jh_sheetno,@out_sheetno,@trans_no,'0')";
                         foreach (var voucher_no in voucher_list)
                         {
-                            SqlMapper.Execute(dbConnection, spesql, new
+                            SqlMapper.Execute(dbConnection, insertsql, new
                             {
                                 jh_sheetno = sheet_no,
                                 out_sheetno = voucher_no,
@@ -169,7 +169,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
 
                         var package_no = dto.package_no;
                         bool rst = true;
-                        Dictionary<string, string> dic = new Dictionary<string, string>();
+                        Dictionary<string, string> branchPackageNos = new Dictionary<string, string>();
                         List<JHDetailItemDto> returnList = new List<JHDetailItemDto>();
                         //有箱号，这里不管是否创建，都创建与箱号关联的关系
                         //没有箱号,创建箱号，需要根据门店区分箱号
@@ -184,17 +184,17 @@ namespace JalviNo.eShop.Tools.Picking.Services
                             {
                                 foreach (var item in dto.items)
                                 {
-                                    if (!string.IsNullOrEmpty(item.branch_no) && !dic.ContainsKey(item.branch_no))
+                                    if (!string.IsNullOrEmpty(item.branch_no) && !branchPackageNos.ContainsKey(item.branch_no))
                                     {
                                         // Each branch gets its number once, so all its items share
                                         // one box. An item with an empty branch_no gets no number.
-                                        var kp = PickingToolService.Instance.CreateNewPackageNo(trans, item.branch_no, dto.oper_id);
-                                        dic.Add(item.branch_no, kp);
+                                        var newPackageNo = PickingToolService.Instance.CreateNewPackageNo(trans, item.branch_no, dto.oper_id);
+                                        branchPackageNos.Add(item.branch_no, newPackageNo);
                                     }
                                 }
                                 // Items without a generated number get the value "0" as their
                                 // package_no.
-                                dto.items.ForEach(x => { x.package_no = !string.IsNullOrEmpty(x.branch_no) && dic.ContainsKey(x.branch_no) ? dic[x.branch_no] : "0"; });
+                                dto.items.ForEach(x => { x.package_no = !string.IsNullOrEmpty(x.branch_no) && branchPackageNos.ContainsKey(x.branch_no) ? branchPackageNos[x.branch_no] : "0"; });
                             }
                         }
                         // The returned list is built before any write. If the writes roll back,
@@ -202,7 +202,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
                         dto.items.ForEach(x => { returnList.Add(new JHDetailItemDto() { flow_id = x.flow_id, package_no = string.IsNullOrEmpty(x.package_no) ? dto.package_no : x.package_no, item_no = x.item_no, voucher_no = x.voucher_no }); });
                         if (dto.is_create)
                         {
-                            if (dic.Keys.Count == 0)
+                            if (branchPackageNos.Keys.Count == 0)
                             {
 
                                 // With no generated numbers, the supplied package_no is
@@ -213,7 +213,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
                             {
                                 // rst keeps only the last call's result and is not checked before
                                 // the commit.
-                                dic.Values.ToList().ForEach(x => { rst = PickingToolService.Instance.SaveBoxNum(trans, x, dto.sheet_no, dto.oper_id); });
+                                branchPackageNos.Values.ToList().ForEach(x => { rst = PickingToolService.Instance.SaveBoxNum(trans, x, dto.sheet_no, dto.oper_id); });
                             }
                         }
 
@@ -255,8 +255,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
             // no rows.
             var packagenos = SqlMapper.Query<GetDetailsPackageInfoDto>(this.Connection, strPackageNosql, new { flowIds = flowIds }).ToList();
 
-            var rst = new QueryResponseDto<GetDetailsPackageInfoDto>() { Result = packagenos, success = true };
-            return rst;
+            return new QueryResponseDto<GetDetailsPackageInfoDto>() { Result = packagenos, success = true };
 
         }
         public DataTable GetDetailsPackageInfo(List<string> flowIds)
@@ -329,7 +328,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
             string sql = @" select flow_id into #t1 from t_jh_package_info where 1=2";
             // #t1 copies the identity of flow_id, so explicit values can only be inserted after
             // IDENTITY_INSERT is switched on.
-            string openservers = "SET IDENTITY_INSERT #t1 ON";
+            string identityinsertsql = "SET IDENTITY_INSERT #t1 ON";
             string insertsql = "insert into #t1(flow_id) values(@flow_id)";
             string updatesql = @"update t_jh_package_info set print_flag=2  
                         from  #t1 t
@@ -344,7 +343,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
                     try
                     {
                         Dapper.SqlMapper.Execute(dbConnection, sql, null, trans);
-                        Dapper.SqlMapper.Execute(dbConnection, openservers, null, trans);
+                        Dapper.SqlMapper.Execute(dbConnection, identityinsertsql, null, trans);
                         foreach (var item in dtos)
                         {
                             Dapper.SqlMapper.Execute(dbConnection, insertsql, new { flow_id = item }, trans);
@@ -594,9 +593,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
                             oper_id = oper_id,
                             sheet_no = sheet_no
                         };
-            int rst = Dapper.SqlMapper.Execute(trans.Connection, sql,parameters, trans);
-            
-            return rst > 0;
+            return Dapper.SqlMapper.Execute(trans.Connection, sql,parameters, trans) > 0;
         }
         private bool UpdatePackageForSheetDetail(IDbTransaction trans,CreateOnePackageNoDto dto)
         {
@@ -647,8 +644,7 @@ namespace JalviNo.eShop.Tools.Picking.Services
                 // a 16-character number that the query's len=15 no longer matches.
                 newid = int.TryParse(maxPackageNo, out newid) ? newid : 0;
                 if (newid >= 0) { newid++; }
-                var rst = string.Format("{0}{1}", prefix, newid.ToString().PadLeft(5, '0'));
-                return rst;
+                return string.Format("{0}{1}", prefix, newid.ToString().PadLeft(5, '0'));
             }
             catch (Exception ex)
             {
