@@ -38,9 +38,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
             Stream stream = Request.Content.ReadAsStreamAsync().Result;
 
             System.IO.StreamReader reader = new System.IO.StreamReader(stream, Encoding.UTF8);
-            var content1 = reader.ReadToEnd();
-
-            return content1;
+            return reader.ReadToEnd();
         }
 
         protected string MapPath(string path)
@@ -51,8 +49,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         protected T GetPostData<T>() where T : class
         {
             var str = Before();
-            var o = JsonConvert.DeserializeObject(str, typeof(T));
-            return o as T;
+            return JsonConvert.DeserializeObject(str, typeof(T)) as T;
         }
 
         protected String GetPosId()
@@ -100,9 +97,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
                         binFormatter.Binder = new DataTableOrDataSetBinder();
                         using (System.IO.Stream memStream = new MemoryStream(bytes))
                         {
-                            var o = binFormatter.Deserialize(memStream);
-
-                            return (T)o;
+                            return (T)binFormatter.Deserialize(memStream);
                         }
                     }
                 }

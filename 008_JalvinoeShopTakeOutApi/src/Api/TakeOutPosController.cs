@@ -24,9 +24,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         {
             var posService = new TakeOutAppService();
 
-            var retValue =  posService.GetParams(branch_no);
-
-            return retValue;
+            return posService.GetParams(branch_no);
         }
 
         [HttpGet]
@@ -79,9 +77,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         {
             var service = new TakeOutPosService();
 
-            bool b = service.CheckPosIsBind(branch_no, pos_id);
-
-            return b;
+            return service.CheckPosIsBind(branch_no, pos_id);
         }
 
 
@@ -91,8 +87,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         {
             var service = new TakeOutPosService();
 
-            bool b = service.RebindPos(branch_no, pos_id);
-            return b;
+            return service.RebindPos(branch_no, pos_id);
 
         }
 
@@ -101,8 +96,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         public Boolean ChangeMTCancelOrderStatus(long order_id)
         {
             var service = new TakeOutPosService();
-            bool b = service.ChangeMTCancelOrderStatus(order_id);
-            return b;
+            return service.ChangeMTCancelOrderStatus(order_id);
         }
         
         [HttpGet]
@@ -142,11 +136,7 @@ namespace Jalvino.eShop.TakeOutApi.Api
         {
             var service = new TakeOutPosService();
 
-            List<PrintDto> items = new List<PrintDto>();
-
-            items = service.GetPrintData(branch_no, num, print_type);
-
-            return items;
+            return service.GetPrintData(branch_no, num, print_type);
         }
 
         [HttpGet]

@@ -31,7 +31,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
         /// </summary>
         static WMService()
         {
-            // Path keys used by GetPlatfomUrl and GetAppUrl; an unknown key throws
+            // Path keys used by GetPlatformUrl and GetAppUrl; an unknown key throws
             // KeyNotFoundException.
             urlDic.Add("GetToken", "/api/Authorization/GetToken");
             urlDic.Add("bind", "/api/Poi/bind");
@@ -53,7 +53,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        private string GetPlatfomUrl(string key)
+        private string GetPlatformUrl(string key)
         {
 
             return string.Format("{0}/wmplatform{1}", GetDomian(), urlDic[key]);
@@ -154,7 +154,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
         /// <returns></returns>
         public string GetToken()
         {
-            string url = GetPlatfomUrl("GetToken");
+            string url = GetPlatformUrl("GetToken");
             string SecretKey = GetSysValue("wm_SecretKey");
             string SecretOffset = GetSysValue("wm_SecretOffset");
 
@@ -204,7 +204,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
             var request = new { ShopId = GetShopId(), PoiId = branch_no, PoiName = shopName, BindType = bind_type };
 
             var requestJson = JsonConvert.SerializeObject(request);
-            var url = GetPlatfomUrl("bind");
+            var url = GetPlatformUrl("bind");
             // Platform calls wait up to 20 seconds.
             var httpResult = HttpHelper.PostJson(url, MakeHeader(), requestJson, timeOut: 20000);
             WMResponseDto<BindResponse> Response = JsonConvert.DeserializeObject<WMResponseDto<BindResponse>>(httpResult);
@@ -224,7 +224,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
             var request = new { poiId = poiId, BindType = bind_type };
 
             var requestJson = JsonConvert.SerializeObject(request);
-            var url = GetPlatfomUrl("unbind");
+            var url = GetPlatformUrl("unbind");
             var httpResult = HttpHelper.PostJson(url, MakeHeader(), requestJson, timeOut: 20000);
             WMResponseDto<BindResponse> Response = JsonConvert.DeserializeObject<WMResponseDto<BindResponse>>(httpResult);
             if (Response.data != null)
@@ -247,7 +247,7 @@ namespace Jalvino.eShop.TakeOutApi.Lib
             var request = new { channel = channel, poiId = poiId, pageIndex = pageIndex, pageSize = pageSize };
 
             var requestJson = JsonConvert.SerializeObject(request);
-            var url = GetPlatfomUrl("item");
+            var url = GetPlatformUrl("item");
             var httpResult = "";
             // Network errors give null instead of throwing, the same as an empty data field.
             try

@@ -212,7 +212,7 @@ where len(branch_no)=4
             //先得到已经有的外卖门店商品，不再重复插入，然后根据不存在的数据插入新商品
             string q_sql = "select EItemId,EItemName,ESpecId,ESpecName from t_takeaway_items where BranchNo=@branch_no and type=@type";
 
-            var new_item_sku_list = Connection.Query<ItemSku>(q_sql, new { branch_no = branch_no, type = type }).ToList();
+            var exist_item_sku_list = Connection.Query<ItemSku>(q_sql, new { branch_no = branch_no, type = type }).ToList();
 
             var add_items = new List<ItemResponse>();
             var edit_items = new List<ItemSku>();
@@ -235,7 +235,7 @@ where len(branch_no)=4
                         // Matches an existing row by platform item id plus spec id; a missing spec
                         // id on either side compares as an empty string, so a platform sku with a
                         // null spec id matches its stored row.
-                        ItemSku chk_item1 = new_item_sku_list.Where(a => a.EItemId == new_item1.custom_sku_id && a.ESpecId.TryStr("") == new_item1.sku_spec_id.TryStr("")).FirstOrDefault();
+                        ItemSku chk_item1 = exist_item_sku_list.Where(a => a.EItemId == new_item1.custom_sku_id && a.ESpecId.TryStr("") == new_item1.sku_spec_id.TryStr("")).FirstOrDefault();
                         if (chk_item1 == null)
                         {
                             add_items.Add(new_item1);
@@ -250,7 +250,7 @@ where len(branch_no)=4
                 }
                 else
                 {
-                    var chk_item = new_item_sku_list.Where(a => a.EItemId == r_item.custom_sku_id && a.ESpecId.TryStr("") == r_item.sku_spec_id.TryStr("")).FirstOrDefault();
+                    var chk_item = exist_item_sku_list.Where(a => a.EItemId == r_item.custom_sku_id && a.ESpecId.TryStr("") == r_item.sku_spec_id.TryStr("")).FirstOrDefault();
                     if (chk_item == null)
                     {
                         add_items.Add(r_item);
@@ -270,7 +270,7 @@ where len(branch_no)=4
                 return 0;
             }
 
-            const string eisql = "insert into t_takeaway_items(BranchNo,EItemId,EItemName,type,ESpecId,ESpecName,ItemNo) values(@BranchNo,@EItemId,@EItemName,@type1,@ESpecId,@ESpecName,'')";
+            const string insertsql = "insert into t_takeaway_items(BranchNo,EItemId,EItemName,type,ESpecId,ESpecName,ItemNo) values(@BranchNo,@EItemId,@EItemName,@type1,@ESpecId,@ESpecName,'')";
 
             // The update is keyed only by platform item id and spec id, with no branch or platform
             // type filter, so a renamed dish updates every row sharing those ids across all shops
@@ -287,7 +287,7 @@ where len(branch_no)=4
                         ItemResponse item = add_items[i];
                         try
                         {
-                            conn.Execute(eisql, new { BranchNo = branch_no, EItemId = item.custom_sku_id, EItemName = item.name, type1 = type, ESpecId = item.sku_spec_id, ESpecName = item.spec_name }, trans);
+                            conn.Execute(insertsql, new { BranchNo = branch_no, EItemId = item.custom_sku_id, EItemName = item.name, type1 = type, ESpecId = item.sku_spec_id, ESpecName = item.spec_name }, trans);
                         }
                         catch (Exception)
                         {
@@ -368,8 +368,7 @@ where len(branch_no)=4
                 context.orderBy = "Id";
             }
             string _sql = PageQuery(sql_query, context.PageIndex, context.PageSize, context.orderBy, context.IsAsc);
-            var list = Connection.Query<ItemMappingDto>(_sql, parms).ToList();
-            return list;
+            return Connection.Query<ItemMappingDto>(_sql, parms).ToList();
         }
 
         #endregion
@@ -389,8 +388,7 @@ where len(branch_no)=4
             if (string.IsNullOrEmpty(cls_no))
             {
                 sql = "select item_clsno, item_clsname from t_bd_item_cls where isnull(cls_parent,'')=''";
-                var list1 = Connection.Query<ItemClssDto>(sql).ToList();
-                return list1;
+                return Connection.Query<ItemClssDto>(sql).ToList();
             }
             else
             {
@@ -437,8 +435,7 @@ where 1=1
                 context.orderBy = "item_no";
             }
             string _sql = PageQuery(sql_query, context.PageIndex, context.PageSize, context.orderBy, context.IsAsc);
-            var list = Connection.Query<ItemInfoDto>(_sql, parms).ToList();
-            return list;
+            return Connection.Query<ItemInfoDto>(_sql, parms).ToList();
         }
 
         #endregion
@@ -451,10 +448,9 @@ where 1=1
         /// <returns></returns>
         public bool BindItem(long Id, string item_no)
         {
-            const string sql2 = " Update t_takeaway_items Set ItemNo=@ItemNo , operDate=getdate() where Id=@Id ";
+            const string sql = " Update t_takeaway_items Set ItemNo=@ItemNo , operDate=getdate() where Id=@Id ";
             // Overwrites any existing mapping; false means no row has this Id.
-            int result2 = Connection.Execute(sql2, new { ItemNo = item_no, Id = Id });
-            return result2 > 0;
+            return Connection.Execute(sql, new { ItemNo = item_no, Id = Id }) > 0;
         }
 
         /// <summary>
@@ -473,9 +469,7 @@ where 1=1
             string sql = @"  update t_takeaway_items  set t_takeaway_items.ItemNo = t_bd_item_info.item_no from t_takeaway_items ,t_bd_item_info 
 where t_takeaway_items.EItemName = t_bd_item_info.item_name and isnull(ItemNo,'')='' and t_takeaway_items.BranchNo=@branch_no and t_takeaway_items.Type=@bind_type
 ";
-            int result = Connection.Execute(sql, new { branch_no = branch_no, bind_type = bind_type });
-
-            return result;
+            return Connection.Execute(sql, new { branch_no = branch_no, bind_type = bind_type });
         }
         #region  各种获取配置信息
         /// <summary>

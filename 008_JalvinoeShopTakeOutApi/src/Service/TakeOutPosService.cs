@@ -54,8 +54,7 @@ namespace Jalvino.eShop.TakeOutApi.Service
             {
                 // The first terminal to log in when no terminal is bound claims the takeaway slot;
                 // the result is the affected row count, normally 1.
-                int rel= Convert.ToInt32(Connection.Execute("update t_sys_pos_status set isTakeaway=1 where pos_id=@pos_id and branch_no=@branch_no", new { pos_id = pos_id, branch_no= branch_no }));
-                return rel;
+                return Connection.Execute("update t_sys_pos_status set isTakeaway=1 where pos_id=@pos_id and branch_no=@branch_no", new { pos_id = pos_id, branch_no= branch_no });
             }
             else
             {
@@ -77,8 +76,7 @@ namespace Jalvino.eShop.TakeOutApi.Service
         {
             string sql = "select oper_name from t_sys_operator where oper_id=@oper_id";
 
-          string _oper_id=  Connection.QueryFirstOrDefault<string>(sql, new { oper_id = oper_id });
-            return _oper_id;
+            return Connection.QueryFirstOrDefault<string>(sql, new { oper_id = oper_id });
         }
 
         /// <summary>
@@ -94,7 +92,7 @@ namespace Jalvino.eShop.TakeOutApi.Service
             // start_date through 23:59:59 of end_date inclusive.
             start_date = string.Format("{0} 00:00:00", start_date);
             end_date = string.Format("{0} 23:59:59", end_date);
-            List<OrderDto> resonseList = new List<OrderDto>();
+            List<OrderDto> responseList = new List<OrderDto>();
 
             StringBuilder sb = new StringBuilder();
             sb.Append("select {0} from t_takeaway_orders where OrderTime  between @start_date and @end_date  and BranchNo=@branch_no  ");
@@ -171,10 +169,10 @@ namespace Jalvino.eShop.TakeOutApi.Service
                     };
 
 
-                    resonseList.Add(r);
+                    responseList.Add(r);
                 });
 
-                return resonseList;
+                return responseList;
             }
         }
 
@@ -309,8 +307,7 @@ namespace Jalvino.eShop.TakeOutApi.Service
             // matching order was updated.
             string sql = $@"update t_takeaway_orders set OrderStatus=9 , RefundStatus=2 , CancelReason='商家取消'  where OrderId=@OrderId and TakeawayType=3 ";
 
-            var result = Connection.Execute(sql, new { OrderId = orderId});
-            return result > 0;
+            return Connection.Execute(sql, new { OrderId = orderId}) > 0;
         }
 
 

@@ -46,8 +46,8 @@ namespace Jalvino.eShop.TakeOutApi.WebApi
                 var wmService = new WMService();
                 var appService = new TakeOutAppService();
 
-                string val = wmService.GetShopId();
-                if (!string.IsNullOrEmpty(val))
+                string shopId = wmService.GetShopId();
+                if (!string.IsNullOrEmpty(shopId))
                 {
                     return new { success = false, message = "已经注册过了" };
                 }
@@ -82,13 +82,13 @@ namespace Jalvino.eShop.TakeOutApi.WebApi
 
             var retValue = new RegistInfoDto();
 
-            string val = wmService.GetShopId();
-            if (string.IsNullOrEmpty(val))
+            string shopId = wmService.GetShopId();
+            if (string.IsNullOrEmpty(shopId))
             {
                 retValue.url = wmService.open("");
             }
             
-            retValue.shop_id = val;
+            retValue.shop_id = shopId;
             return retValue;
         }
 
@@ -335,12 +335,12 @@ namespace Jalvino.eShop.TakeOutApi.WebApi
 
             String bind_type_str = GetBindType(bind_type);
 
-            int PagNo = 1;
+            int PageIndex = 1;
             int PageSize = (bind_type_str == "mtr") ? 200 : 100;
 
             while(true)
             {
-                var list = wmService.get_item(bind_type_str, poiId, PagNo, PageSize);
+                var list = wmService.get_item(bind_type_str, poiId, PageIndex, PageSize);
                 if (null == list)
                 {
                     break;
@@ -355,7 +355,7 @@ namespace Jalvino.eShop.TakeOutApi.WebApi
                     break;
                 }
 
-                PagNo++;
+                PageIndex++;
             }
 
             if (response.Count == 0)
