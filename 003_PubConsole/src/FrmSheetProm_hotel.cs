@@ -46,8 +46,7 @@ namespace PubConsole
       // SetUCBranch to all allowed stores.
       if (isBranch)
       {
-        string branchName = _comBll.GetBranchName(_spCon.SParam.BranchNo);
-        ucBranch.Value = branchName;
+        ucBranch.Value = _comBll.GetBranchName(_spCon.SParam.BranchNo);
         ucBranch.OrgiValue = _spCon.SParam.BranchNo;
         txtBranchList.Text = allBranchList;
         InitStockQtybranchList();
@@ -111,8 +110,8 @@ namespace PubConsole
             t_pub_plan_master master = _bll.GetEntity(_planNO) as t_pub_plan_master;
             if (master != null)
             {
-                _ruleNo = master.rule_no.ToString().Trim();
-                _rangeFlag = master.range_flag.ToString().Trim();
+                _ruleNo = master.rule_no.Trim();
+                _rangeFlag = master.range_flag.Trim();
                 // The rule key is rule_no plus range_flag, e.g. "FM" + "I" gives "FMI". The detail
                 // grid switch and the give-qty check both depend on this concatenation.
                 _currentRuleNo = _ruleNo + _rangeFlag;
@@ -150,14 +149,14 @@ namespace PubConsole
                 txtStopMan.Text = master.stop_man;
                 chkIsTime.Checked = master.is_time == "1";//时段有效
                 string today=DateTime.Now.ToString("yyyy-MM-dd");
-                DateTime tText;
+                DateTime parsedTime;
                 // Only the time of day is used. Today's date is prefixed so TryParse accepts it.
-                // If parsing fails, tText is DateTime.MinValue, and assigning that to a
+                // If parsing fails, parsedTime is DateTime.MinValue, and assigning that to a
                 // DateTimePicker below its MinDate throws.
-                DateTime.TryParse(today + " " + master.time_begin, out tText);
-                tBegin.Value = tText;//开始时段
-                DateTime.TryParse(today + " " + master.time_end, out tText);
-                tEnd.Value = tText;//结束时段
+                DateTime.TryParse(today + " " + master.time_begin, out parsedTime);
+                tBegin.Value = parsedTime;//开始时段
+                DateTime.TryParse(today + " " + master.time_end, out parsedTime);
+                tEnd.Value = parsedTime;//结束时段
                 chkNotAccFlag.Checked = master.notacc_flag == "1";//不参与累计
 
                 //可参与门店
@@ -309,31 +308,31 @@ namespace PubConsole
                 // l is the 1-based position of the record. Special-price rules overwrite row_id
                 // with it, so their rows are renumbered 1..n instead of keeping the saved row_id.
                 int l = 0;
-                foreach (t_pub_plan_detail_b tBet in _detailList_b)
+                foreach (t_pub_plan_detail_b detailB in _detailList_b)
                 {
                     l++;
                     DataRow newDr = ucData.DgvData.DtSource.NewRow();
-                    if (ucData.ExistsCol("row_id")) newDr["row_id"] = tBet.row_id;
-                    if (ucData.ExistsCol("item_no")) newDr["item_no"] = tBet.item_no;
+                    if (ucData.ExistsCol("row_id")) newDr["row_id"] = detailB.row_id;
+                    if (ucData.ExistsCol("item_no")) newDr["item_no"] = detailB.item_no;
                     // One detail record fills whichever key and name columns the current grid
                     // layout has. item_no holds the item, class, brand or category code depending
                     // on the rule's range.
-                    if (ucData.ExistsCol("item_clsno")) newDr["item_clsno"] = tBet.item_no;
-                    if (ucData.ExistsCol("brand_no")) newDr["brand_no"] = tBet.item_no;
-                    if (ucData.ExistsCol("icb_no")) newDr["icb_no"] = tBet.item_no;
-                    if (ucData.ExistsCol("icb_type")) newDr["icb_type"] = tBet.range_flag;
-                    if (ucData.ExistsCol("item_subno")) newDr["item_subno"] = tBet.item_subno;
-                    if (ucData.ExistsCol("item_name")) newDr["item_name"] = tBet.item_name;
-                    if (ucData.ExistsCol("item_clsname")) newDr["item_clsname"] = tBet.item_name;
-                    if (ucData.ExistsCol("brand_name")) newDr["brand_name"] = tBet.item_name;
-                    if (ucData.ExistsCol("icb_name")) newDr["icb_name"] = tBet.item_name;
-                    if (ucData.ExistsCol("item_size")) newDr["item_size"] = tBet.item_size;
-                    if (ucData.ExistsCol("unit_no")) newDr["unit_no"] = tBet.unit_no;
-                    if (ucData.ExistsCol("sale_price")) newDr["sale_price"] = SISString.TryDec(tBet.sale_price.ToString(_spCon.SParam.AmountFormat));
-                    if (ucData.ExistsCol("in_price")) newDr["in_price"] = SISString.TryDec(tBet.in_price.ToString(_spCon.SParam.AmountFormat));
-                    if (ucData.ExistsCol("group_id")) newDr["group_id"] = tBet.group_id;
-                    if (ucData.ExistsCol("begin_time")) newDr["begin_time"] = tBet.begin_time;
-                    if (ucData.ExistsCol("end_time")) newDr["end_time"] = tBet.end_time;
+                    if (ucData.ExistsCol("item_clsno")) newDr["item_clsno"] = detailB.item_no;
+                    if (ucData.ExistsCol("brand_no")) newDr["brand_no"] = detailB.item_no;
+                    if (ucData.ExistsCol("icb_no")) newDr["icb_no"] = detailB.item_no;
+                    if (ucData.ExistsCol("icb_type")) newDr["icb_type"] = detailB.range_flag;
+                    if (ucData.ExistsCol("item_subno")) newDr["item_subno"] = detailB.item_subno;
+                    if (ucData.ExistsCol("item_name")) newDr["item_name"] = detailB.item_name;
+                    if (ucData.ExistsCol("item_clsname")) newDr["item_clsname"] = detailB.item_name;
+                    if (ucData.ExistsCol("brand_name")) newDr["brand_name"] = detailB.item_name;
+                    if (ucData.ExistsCol("icb_name")) newDr["icb_name"] = detailB.item_name;
+                    if (ucData.ExistsCol("item_size")) newDr["item_size"] = detailB.item_size;
+                    if (ucData.ExistsCol("unit_no")) newDr["unit_no"] = detailB.unit_no;
+                    if (ucData.ExistsCol("sale_price")) newDr["sale_price"] = SISString.TryDec(detailB.sale_price.ToString(_spCon.SParam.AmountFormat));
+                    if (ucData.ExistsCol("in_price")) newDr["in_price"] = SISString.TryDec(detailB.in_price.ToString(_spCon.SParam.AmountFormat));
+                    if (ucData.ExistsCol("group_id")) newDr["group_id"] = detailB.group_id;
+                    if (ucData.ExistsCol("begin_time")) newDr["begin_time"] = detailB.begin_time;
+                    if (ucData.ExistsCol("end_time")) newDr["end_time"] = detailB.end_time;
                     // Each rule key maps the generic value, extvalue and limit_qty fields to its
                     // own grid columns. The column names here must exist in the layout SetDetail
                     // built for that rule, because they are written without an ExistsCol check.
@@ -344,7 +343,7 @@ namespace PubConsole
                         case "DDA":
                         case "DDC":
                         case "DDB":
-                            newDr["rate"] = tBet.value.ToString(_spCon.SParam.RateFormat);
+                            newDr["rate"] = detailB.value.ToString(_spCon.SParam.RateFormat);
                             break;
                         #endregion
                         #region PDM
@@ -356,8 +355,8 @@ namespace PubConsole
                         case "DQC":
                         case "DAB":
                         case "DQB":
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
-                            newDr["rate"] = tBet.extvalue.ToString(_spCon.SParam.RateFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["rate"] = detailB.extvalue.ToString(_spCon.SParam.RateFormat);
                             break;
                         #endregion
                         #region PSM
@@ -367,14 +366,14 @@ namespace PubConsole
                         #endregion
                         #region PMM
                         case "PMI":
-                            newDr["spec_price"] = SISString.TryDec(tBet.value.ToString(_spCon.SParam.AmountFormat));
-                            if (tBet.limit_qty > 0) newDr["limit_vip"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            newDr["spec_price"] = SISString.TryDec(detailB.value.ToString(_spCon.SParam.AmountFormat));
+                            if (detailB.limit_qty > 0) newDr["limit_vip"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
                             if (ucData.ExistsCol("row_id")) newDr["row_id"] = l;
                             if (_currentRuleNo == "PMI")
                             {
-                                newDr["from_date"] = tBet.other2;
-                                newDr["to_date"] = tBet.other3;
-                                newDr["exp_sale_qty"] = tBet.extvalue.ToString(_spCon.SParam.NumberFormat);
+                                newDr["from_date"] = detailB.other2;
+                                newDr["to_date"] = detailB.other3;
+                                newDr["exp_sale_qty"] = detailB.extvalue.ToString(_spCon.SParam.NumberFormat);
                             }
                             break;
                         #endregion
@@ -383,18 +382,18 @@ namespace PubConsole
                         #endregion
                         #region PGM
                         case "PGI":
-                            newDr["spec_price"] = SISString.TryDec(tBet.value.ToString(_spCon.SParam.AmountFormat));
-                            newDr["qty"] = tBet.extvalue.ToString(_spCon.SParam.NumberFormat);//促销数量
-                            if (tBet.limit_qty > 0) newDr["limit_vip"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
-                            if (tBet.other2.Length > 0) newDr["limit"] = tBet.other2;
+                            newDr["spec_price"] = SISString.TryDec(detailB.value.ToString(_spCon.SParam.AmountFormat));
+                            newDr["qty"] = detailB.extvalue.ToString(_spCon.SParam.NumberFormat);//促销数量
+                            if (detailB.limit_qty > 0) newDr["limit_vip"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            if (detailB.other2.Length > 0) newDr["limit"] = detailB.other2;
                             if (ucData.ExistsCol("row_id")) newDr["row_id"] = l;
                             break;
                         #endregion
                         #region PEM/PTM
                         case "PEI":
                         case "PTI":
-                            newDr["spec_price"] = SISString.TryDec(tBet.value.ToString(_spCon.SParam.AmountFormat));
-                            if (tBet.limit_qty > 0) newDr["time_limit"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            newDr["spec_price"] = SISString.TryDec(detailB.value.ToString(_spCon.SParam.AmountFormat));
+                            if (detailB.limit_qty > 0) newDr["time_limit"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
                             break;
                         #endregion
                         #region PFM
@@ -415,20 +414,20 @@ namespace PubConsole
                         case "FRB":
                         case "FHB":
                         #endregion
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
-                            newDr["je"] = tBet.extvalue.ToString(_spCon.SParam.AmountFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["je"] = detailB.extvalue.ToString(_spCon.SParam.AmountFormat);
                             break;
                         #region PLM
                         case "FLI":
                         case "FLA":
                         case "FLC":
                         case "FLB":
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
                             // When giftFlag is "1", the amount column is left unset for these
                             // rules.
                             if(_spCon.SParam.giftFlag!="1")
-                            newDr["je"] = tBet.extvalue.ToString(_spCon.SParam.AmountFormat);
-                            if (tBet.limit_qty > 0) newDr["vip_time_limit"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            newDr["je"] = detailB.extvalue.ToString(_spCon.SParam.AmountFormat);
+                            if (detailB.limit_qty > 0) newDr["vip_time_limit"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
                             break;
                         #endregion
                         #region PVM
@@ -436,8 +435,8 @@ namespace PubConsole
                         case "FVA":
                         case "FVC":
                         case "FVB":
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
-                            if (tBet.limit_qty > 0) newDr["vip_time_limit"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
+                            if (detailB.limit_qty > 0) newDr["vip_time_limit"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
                             break;
                         #endregion
                         #region PFA  
@@ -449,16 +448,16 @@ namespace PubConsole
                         case "FGC":
                         case "FIB":
                         case "FGB":
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
-                            newDr["je"] = tBet.extvalue.ToString(_spCon.SParam.AmountFormat);
-                            if (tBet.limit_qty > 0) newDr["vip_time_limit"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["je"] = detailB.extvalue.ToString(_spCon.SParam.AmountFormat);
+                            if (detailB.limit_qty > 0) newDr["vip_time_limit"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
                             break;
                             #endregion
                         #region PQM
                         case "FQI":
                         case "FQC":
                         case "FQB":
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
                             break;
                             #endregion
                         #region PWM
@@ -469,13 +468,13 @@ namespace PubConsole
                             // rate and value columns are filled in every mode.
                             if (_randMode == "0")
                             {
-                                newDr["num_start"] = tBet.num1.ToString(_spCon.SParam.AmountFormat);
-                                newDr["num_end"] = tBet.num2.ToString(_spCon.SParam.AmountFormat);
-                                newDr["max_qty"] = tBet.limit_qty.ToString(_spCon.SParam.NumberFormat);
-                                newDr["max_money"] = tBet.num3.ToString(_spCon.SParam.AmountFormat);
+                                newDr["num_start"] = detailB.num1.ToString(_spCon.SParam.AmountFormat);
+                                newDr["num_end"] = detailB.num2.ToString(_spCon.SParam.AmountFormat);
+                                newDr["max_qty"] = detailB.limit_qty.ToString(_spCon.SParam.NumberFormat);
+                                newDr["max_money"] = detailB.num3.ToString(_spCon.SParam.AmountFormat);
                             }
-                            newDr["rate"] = tBet.extvalue.ToString(_spCon.SParam.RateFormat);
-                            newDr["value"] = tBet.value.ToString(_spCon.SParam.AmountFormat);
+                            newDr["rate"] = detailB.extvalue.ToString(_spCon.SParam.RateFormat);
+                            newDr["value"] = detailB.value.ToString(_spCon.SParam.AmountFormat);
 
                             break;
                             #endregion
@@ -490,7 +489,7 @@ namespace PubConsole
                     if (_rangeFlag == "I" && ucData.ExistsCol("spec_price") && ucData.DgvData.Columns["spec_price"].ReadOnly &&
                             ucData.ExistsCol("rate") && ucData.ExistsCol("sale_price"))
                     {
-                        newDr["spec_price"] = SISString.TryDec(SISString.TryDec(newDr["rate"]) * tBet.sale_price).ToString(_spCon.SParam.AmountFormat);
+                        newDr["spec_price"] = SISString.TryDec(SISString.TryDec(newDr["rate"]) * detailB.sale_price).ToString(_spCon.SParam.AmountFormat);
                     }
                     #endregion
                     #region 联营扣率
@@ -498,29 +497,29 @@ namespace PubConsole
                     {
                         // A negative num1 leaves the column empty. On that product with this
                         // header the rate is shown in number format instead of rate format.
-                        if (tBet.num1 >= 0)
+                        if (detailB.num1 >= 0)
                         {
                             if ("/hbposev9/".IndexOf(_spCon.SParam.ProductId.ToLower())>=0 && SISString.Str2Str(ucData.DgvData.Columns["dec_rate"].HeaderText) == "联营扣率")
                             {
-                                newDr["dec_rate"] = tBet.num1.ToString(_spCon.SParam.NumberFormat);
+                                newDr["dec_rate"] = detailB.num1.ToString(_spCon.SParam.NumberFormat);
                             }
                             else
                             {
-                                newDr["dec_rate"] = tBet.num1.ToString(_spCon.SParam.RateFormat);
+                                newDr["dec_rate"] = detailB.num1.ToString(_spCon.SParam.RateFormat);
                             }
                         }
                     }
                     if (ucData.ExistsCol("base_rate"))
                     {
-                        if (tBet.base_rate != null)
+                        if (detailB.base_rate != null)
                         {
                             if ("/hbposev9/".IndexOf(_spCon.SParam.ProductId.ToLower())>=0 && SISString.Str2Str(ucData.DgvData.Columns["base_rate"].HeaderText) == "档案联营扣率")
                             {
-                                newDr["base_rate"] = SISString.TryDec(tBet.base_rate).ToString(_spCon.SParam.NumberFormat);
+                                newDr["base_rate"] = SISString.TryDec(detailB.base_rate).ToString(_spCon.SParam.NumberFormat);
                             }
                             else
                             {
-                                newDr["base_rate"] = SISString.TryDec(tBet.base_rate).ToString(_spCon.SParam.RateFormat);
+                                newDr["base_rate"] = SISString.TryDec(detailB.base_rate).ToString(_spCon.SParam.RateFormat);
                             }
                         }
                         else
@@ -550,9 +549,9 @@ namespace PubConsole
                     // it shows the last detail record's values.
                     if (ucMix.Visible || _currentRuleNo.Substring(0, 1) == "M")
                     {
-                        ucMix.TxtValue.Text = tBet.value.ToString(_spCon.SParam.AmountFormat);
-                        ucMix.TxtJe.Text = tBet.extvalue.ToString(_spCon.SParam.AmountFormat);
-                        ucMix.TxtPrice.Text = tBet.limit_qty.ToString(_spCon.SParam.AmountFormat);
+                        ucMix.TxtValue.Text = detailB.value.ToString(_spCon.SParam.AmountFormat);
+                        ucMix.TxtJe.Text = detailB.extvalue.ToString(_spCon.SParam.AmountFormat);
+                        ucMix.TxtPrice.Text = detailB.limit_qty.ToString(_spCon.SParam.AmountFormat);
                     }       
                 }
                 ucData.DgvData.DataBind();
@@ -581,29 +580,29 @@ namespace PubConsole
             }
             if (_sendExtList.Count > 0 && ucSendItem.DgvData.DtSource != null)
             {
-                foreach (t_pub_plan_sendext tSexet in _sendExtList)
+                foreach (t_pub_plan_sendext sendExt in _sendExtList)
                 {
                     // Flag "I" marks an item row. Flag "R" rows carry only value and rate, using
                     // qty and amt.
-                    if (tSexet.item_flag == "I")
+                    if (sendExt.item_flag == "I")
                     {
                         DataRow newDr = ucSendItem.DgvData.DtSource.NewRow();
-                        if (ucSendItem.ExistsCol("row_id")) newDr["row_id"] = tSexet.row_id;
-                        newDr["item_no"] = tSexet.item_no;
-                        newDr["item_subno"] = tSexet.item_subno;
-                        newDr["item_name"] = tSexet.item_name;
-                        newDr["unit_no"] = tSexet.unit_no;
-                        newDr["item_size"] = tSexet.item_size;
-                        newDr["qty"] = tSexet.qty.ToString(_spCon.SParam.NumberFormat);
-                        newDr["sale_price"] = tSexet.sale_price.ToString(_spCon.SParam.AmountFormat);
+                        if (ucSendItem.ExistsCol("row_id")) newDr["row_id"] = sendExt.row_id;
+                        newDr["item_no"] = sendExt.item_no;
+                        newDr["item_subno"] = sendExt.item_subno;
+                        newDr["item_name"] = sendExt.item_name;
+                        newDr["unit_no"] = sendExt.unit_no;
+                        newDr["item_size"] = sendExt.item_size;
+                        newDr["qty"] = sendExt.qty.ToString(_spCon.SParam.NumberFormat);
+                        newDr["sale_price"] = sendExt.sale_price.ToString(_spCon.SParam.AmountFormat);
                         ucSendItem.DgvData.DtSource.Rows.Add(newDr);
                     }
-                    else if (tSexet.item_flag == "R")
+                    else if (sendExt.item_flag == "R")
                     {
                         DataRow newDr = ucSendItem.DgvData.DtSource.NewRow();
-                        if (ucSendItem.ExistsCol("row_id")) newDr["row_id"] = tSexet.row_id;
-                        newDr["value"] = tSexet.qty.ToString(_spCon.SParam.NumberFormat);
-                        newDr["rate"] = tSexet.amt.ToString(_spCon.SParam.RateFormat);
+                        if (ucSendItem.ExistsCol("row_id")) newDr["row_id"] = sendExt.row_id;
+                        newDr["value"] = sendExt.qty.ToString(_spCon.SParam.NumberFormat);
+                        newDr["rate"] = sendExt.amt.ToString(_spCon.SParam.RateFormat);
                         ucSendItem.DgvData.DtSource.Rows.Add(newDr);
 
                     }
@@ -625,31 +624,31 @@ namespace PubConsole
             }
             if (_sendExtList.Count > 0 && ucSendGift.DgvData.DtSource != null)
             {
-                foreach (t_pub_plan_sendext tSexet in _sendExtList)
+                foreach (t_pub_plan_sendext sendExt in _sendExtList)
                 {
-                    if (tSexet.item_flag == "G")
+                    if (sendExt.item_flag == "G")
                     {
                         DataRow newDr = ucSendGift.DgvData.DtSource.NewRow();
-                        if (ucSendGift.ExistsCol("row_id")) newDr["row_id"] = tSexet.row_id;
+                        if (ucSendGift.ExistsCol("row_id")) newDr["row_id"] = sendExt.row_id;
                         // For rule_no "FV" and "MV", item_no holds the send flag. For other rules
                         // it is the gift type and comes with a quantity.
                         if (_ruleNo == "FV" || _ruleNo == "MV")
-                            newDr["send_flag"] = tSexet.item_no;
+                            newDr["send_flag"] = sendExt.item_no;
                         else
                         {
-                            newDr["gift_type"] = tSexet.item_no;
-                            newDr["qty"] = tSexet.qty;
+                            newDr["gift_type"] = sendExt.item_no;
+                            newDr["qty"] = sendExt.qty;
                         }
-                        newDr["sale_price"] = tSexet.amt;
-                        newDr["valid_day_mode"] = tSexet.valid_day_mode;
-                        if (tSexet.valid_day_mode == "0")
-                            newDr["valid_day"] = tSexet.valid_day;
-                        if (tSexet.valid_begin_date != null)
-                            newDr["valid_begin_date"] = tSexet.valid_begin_date;
-                        if (tSexet.valid_end_date != null)
-                            newDr["valid_end_date"] = tSexet.valid_end_date;
+                        newDr["sale_price"] = sendExt.amt;
+                        newDr["valid_day_mode"] = sendExt.valid_day_mode;
+                        if (sendExt.valid_day_mode == "0")
+                            newDr["valid_day"] = sendExt.valid_day;
+                        if (sendExt.valid_begin_date != null)
+                            newDr["valid_begin_date"] = sendExt.valid_begin_date;
+                        if (sendExt.valid_end_date != null)
+                            newDr["valid_end_date"] = sendExt.valid_end_date;
                         if (ucSendGift.DgvData.Columns.Contains("start_day"))
-                            newDr["start_day"] = tSexet.start_day;
+                            newDr["start_day"] = sendExt.start_day;
                         // The choose button is hidden for every other product. It reappears only
                         // for these product ids, which also fill the extra gift columns.
                         ucSendGift.btnChoose.Visible = false;
@@ -657,13 +656,13 @@ namespace PubConsole
                         {
                             ucSendGift.btnChoose.Visible = true;
                             if (ucSendGift.DgvData.Columns.Contains("is_Specsav"))
-                                newDr["is_Specsav"] = tSexet.is_Specsav;
+                                newDr["is_Specsav"] = sendExt.is_Specsav;
                             if (ucSendGift.DgvData.Columns.Contains("send_Specsav"))
-                                newDr["send_Specsav"] = tSexet.send_Specsav;
+                                newDr["send_Specsav"] = sendExt.send_Specsav;
                             if (ucSendGift.DgvData.Columns.Contains("check_cls"))
-                                newDr["check_cls"] = tSexet.check_cls;
+                                newDr["check_cls"] = sendExt.check_cls;
                             if (ucSendGift.DgvData.Columns.Contains("pay_rate"))
-                                newDr["pay_rate"] = tSexet.pay_rate;
+                                newDr["pay_rate"] = sendExt.pay_rate;
                         }
                         ucSendGift.DgvData.DtSource.Rows.Add(newDr);
                     }
@@ -683,22 +682,22 @@ namespace PubConsole
             }
             if (_sendExtList.Count > 0 && ucExtItem.DgvData.DtSource != null)
             {
-                foreach (t_pub_plan_sendext tSexet in _sendExtList)
+                foreach (t_pub_plan_sendext sendExt in _sendExtList)
                 {
                     // One list holds both modes: "E" excludes items and "F" allows only these
                     // items. The radio button follows the first row's flag, so the list is assumed
                     // not to mix the two.
-                    if (tSexet.item_flag == "E" || tSexet.item_flag == "F")
+                    if (sendExt.item_flag == "E" || sendExt.item_flag == "F")
                     {
                         DataRow newDr = ucExtItem.DgvData.DtSource.NewRow();
-                        if (ucExtItem.ExistsCol("row_id")) newDr["row_id"] = tSexet.row_id;
-                        newDr["item_no"] = tSexet.item_no;
-                        newDr["item_subno"] = tSexet.item_subno;
-                        newDr["item_name"] = tSexet.item_name;
-                        newDr["unit_no"] = tSexet.unit_no;
-                        newDr["item_size"] = tSexet.item_size;
-                        newDr["flag"] = tSexet.item_flag;
-                        newDr["sale_price"] = tSexet.sale_price.ToString(_spCon.SParam.AmountFormat);
+                        if (ucExtItem.ExistsCol("row_id")) newDr["row_id"] = sendExt.row_id;
+                        newDr["item_no"] = sendExt.item_no;
+                        newDr["item_subno"] = sendExt.item_subno;
+                        newDr["item_name"] = sendExt.item_name;
+                        newDr["unit_no"] = sendExt.unit_no;
+                        newDr["item_size"] = sendExt.item_size;
+                        newDr["flag"] = sendExt.item_flag;
+                        newDr["sale_price"] = sendExt.sale_price.ToString(_spCon.SParam.AmountFormat);
                         ucExtItem.DgvData.DtSource.Rows.Add(newDr);
                     }
                 }

@@ -158,9 +158,9 @@ namespace PubConsole
                     wc.Headers["Content-Type"] = "application/json";
                     wc.Encoding = Encoding.UTF8;
                     string returnStr = wc.UploadString(url2, "POST", postData);
-                    dynamic resultStr = JsonConvert.DeserializeObject<dynamic>(returnStr);
-                    string errcode = resultStr.errcode ?? string.Empty;
-                    string errorMsg = resultStr.errmsg ?? string.Empty;
+                    dynamic sendResult = JsonConvert.DeserializeObject<dynamic>(returnStr);
+                    string errcode = sendResult.errcode ?? string.Empty;
+                    string errorMsg = sendResult.errmsg ?? string.Empty;
 
                     //插入消息记录表
                     bool isexist = context.SParam.dbHelper.DbObjectExists("t_msp_mess_flow", "U");

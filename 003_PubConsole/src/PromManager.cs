@@ -56,14 +56,14 @@ namespace PubConsole
                 
 
                 #region 参数处理
-                dynamic ot;
+                dynamic jData;
                 string yPos;
 
                 if (!string.IsNullOrEmpty(json))
                 {
-                    ot = JsonConvert.DeserializeObject<dynamic>(json);
+                    jData = JsonConvert.DeserializeObject<dynamic>(json);
                     // A missing yPos reads as empty, and then the stored yPos is left as it was.
-                    yPos = ot.yPos ?? string.Empty;
+                    yPos = jData.yPos ?? string.Empty;
 
                     if (yPos.Length > 0)
                     {
@@ -92,8 +92,7 @@ namespace PubConsole
                 }
                 else
                 {
-                    var frmElecposter = new FrmElecPoster(sc);
-                    frmElecposter.Show();
+                    new FrmElecPoster(sc).Show();
                 }
 
                 

@@ -36,22 +36,22 @@ namespace PubConsole
             int GiftIndex = 1;
 
             #region "循环平果 - left"
-            bool isA1 = false;
-            bool isB1 = false;
+            bool hasPositiveQty = false;
+            bool hasNegativeQty = false;
             foreach (t_rm_saleflow row in listSaleFlow)
             {
                 if (row.sale_qnty > 0)
                 {
-                    isA1 = true;
+                    hasPositiveQty = true;
                 }
                 else if (row.sale_qnty < 0)
                 {
-                    isB1 = true;
+                    hasNegativeQty = true;
                 }
             }
             // When the sale holds both positive and negative quantities, return lines ("B") count
             // toward the thresholds below. When all lines go the same way, they are skipped.
-            bool hasZ = (isA1 && isB1);
+            bool hasMixedQty = (hasPositiveQty && hasNegativeQty);
             #endregion
 
             #region "-- Single Item --"
@@ -66,7 +66,7 @@ namespace PubConsole
             #region "判断活动的范围是单品还是全场"
             foreach (t_rm_plan_master planRow in getLstPlan)
             {
-                List<string> lstPsProItem = new List<string>();
+                List<string> excludedItems = new List<string>();
                 decSaleQty = 0M;
                 decResPrice = 0M;
 
@@ -74,14 +74,14 @@ namespace PubConsole
                 foreach (t_rm_saleflow row in listSaleFlow)
                 {
                     if (row.sell_way == "C") continue;//扣回的单不能作为计算的商品
-                    if (!hasZ && row.sell_way == "B") continue;//退货的单不能作为计算的商品
+                    if (!hasMixedQty && row.sell_way == "B") continue;//退货的单不能作为计算的商品
                     if (row.promote_flag.Equals("N")) continue;//非促销的单不能作为计算的商品
                     if (planRow.OnlItems.Count > 0 && !planRow.OnlItems.Contains(row.item_no.Trim())) continue;//唯一商品
                     if (planRow.ExtItems.Count > 0 && planRow.ExtItems.Contains(row.item_no.Trim()))//排除商品
                     {
                         // Excluded lines are recorded here so that the split and pricing passes
                         // skip them too.
-                        lstPsProItem.Add(row.item_no.Trim());
+                        excludedItems.Add(row.item_no.Trim());
                         continue;
                     }
 
@@ -115,7 +115,7 @@ namespace PubConsole
                                 if (row.sell_way == "B") continue;
                                 if (row.promote_flag.Equals("N")) continue;
                                 if (planRow.OnlItems.Count > 0 && !planRow.OnlItems.Contains(row.item_no.Trim())) continue;
-                                if (lstPsProItem.Count > 0 && lstPsProItem.Contains(row.item_no.Trim())) continue;
+                                if (excludedItems.Count > 0 && excludedItems.Contains(row.item_no.Trim())) continue;
 
                                 if (row.sale_qnty > 1)
                                 {
@@ -173,7 +173,7 @@ namespace PubConsole
                         {
                             if (row.sell_way == "C" || row.sell_way == "B") continue;//扣的单不需要做促销,退货单不需要做促销
                             if (row.promote_flag.Equals("N")) continue;//不参与促销的商品
-                            if (lstPsProItem.Count > 0 && lstPsProItem.Contains(row.item_no.Trim())) continue;//排除商品
+                            if (excludedItems.Count > 0 && excludedItems.Contains(row.item_no.Trim())) continue;//排除商品
                             if ((planRow.OnlItems.Count > 0 && !planRow.OnlItems.Contains(row.item_no.Trim())) && (planRow.OnlItems.Count != 0)) continue;//单品范围
 
                             // GiftIndex counts qualifying lines in list order, starting from 1.
@@ -207,7 +207,7 @@ namespace PubConsole
                         }
                         else if (row.sell_way != "C" && row.sell_way != "B" &&//拆单和退货单不参与促销
                             !row.promote_flag.Equals("N") &&//不参与促销的商品
-                            !(lstPsProItem.Count > 0 && lstPsProItem.Contains(row.item_no.Trim())) &&//排除商品
+                            !(excludedItems.Count > 0 && excludedItems.Contains(row.item_no.Trim())) &&//排除商品
                             (((planRow.OnlItems.Count > 0 && planRow.OnlItems.Contains(row.item_no.Trim()))) || (planRow.OnlItems.Count == 0)))//单品范围
                         {
                             decResPrice = row.source_price * planRow.Result_Price;
@@ -247,7 +247,7 @@ namespace PubConsole
                 foreach (t_rm_saleflow row in listSaleFlow)
                 {
                     if (row.sell_way == "C") continue;//扣回的单不能作为计算的商品
-                    if (!hasZ && row.sell_way == "B") continue;//退货的单不能作为计算的商品
+                    if (!hasMixedQty && row.sell_way == "B") continue;//退货的单不能作为计算的商品
                     if (row.promote_flag.Equals("N")) continue;//非促销的单不能作为计算的商品
                     if (planRow.OnlItems.Count > 0 && !planRow.OnlItems.Contains(row.item_no.Trim())) continue;//唯一商品 
                     if (planRow.ExtItems.Count > 0 && planRow.ExtItems.Contains(row.item_no.Trim())) continue;//排除商品
@@ -401,7 +401,7 @@ namespace PubConsole
                 foreach (t_rm_saleflow row in listSaleFlow)
                 {
                     if (row.sell_way == "C") continue;//扣回的单不能作为计算的商品
-                    if (!hasZ && row.sell_way == "B") continue;//退货的单不能作为计算的商品
+                    if (!hasMixedQty && row.sell_way == "B") continue;//退货的单不能作为计算的商品
                     if (row.promote_flag.Equals("N")) continue;//非促销的单不能作为计算的商品
                     if (planRow.OnlItems.Count > 0 && !planRow.OnlItems.Contains(row.item_no.Trim())) continue;//唯一商品 
                     if (planRow.ExtItems.Count > 0 && planRow.ExtItems.Contains(row.item_no.Trim())) continue;//排除商品
@@ -532,7 +532,7 @@ namespace PubConsole
             foreach (t_rm_saleflow row in listSaleFlow)
             {
                 if (row.sell_way == "C") continue;
-                if (!hasZ && row.sell_way == "B") continue;
+                if (!hasMixedQty && row.sell_way == "B") continue;
 
                 // Only lines with the same item code as curSale are counted, compared without
                 // regard to case. Lines flagged "N" are not skipped here.
@@ -1496,12 +1496,12 @@ namespace PubConsole
         /// Returns true only when a card id is given, the server is reachable, and the server's
         /// answer differs from that card id. An empty card or offline mode always gives false.
         /// </summary>
-        private bool CheckVipnewFlag(string cardId, string range, string rangeitem)
+        private bool CheckVipnewFlag(string cardId, string range, string planNo)
         {
             if (cardId == string.Empty) return false;
             if (spCont.SParam.SGConn.IsConnectServer)
             {
-                object cardNo = spCont.SParam.SGConn.ServerDal.CheckVipisnew(cardId, range, rangeitem);
+                object cardNo = spCont.SParam.SGConn.ServerDal.CheckVipisnew(cardId, range, planNo);
                 // A reply equal to the card id makes the card ineligible for this plan. The reply
                 // is compared as a string through SISString.TryStr.
                 if (SISString.TryStr(cardNo) == cardId)
