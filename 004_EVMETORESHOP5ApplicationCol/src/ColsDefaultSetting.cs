@@ -80,21 +80,21 @@ namespace EVMETOR.ESHOP5.Application.Col
         {
             // The grid name must be at least two characters long, because GetSpecAssembly takes
             // its first two characters.
-            var assemblyExecuting = GetSpecAssembly(grid);
-            var assemblyName = assemblyExecuting.GetName().ToString().Split(',')[0];
+            var columnAssembly = GetSpecAssembly(grid);
+            var assemblyName = columnAssembly.GetName().ToString().Split(',')[0];
 
             // The column class must sit in the "<assembly name>.ColumnSetting" namespace and be
             // named exactly after the grid. CreateInstance returns null when no such type exists.
-            var o = assemblyExecuting.CreateInstance(assemblyName + ".ColumnSetting." + grid);
+            var o = columnAssembly.CreateInstance(assemblyName + ".ColumnSetting." + grid);
 
             // The presence of a loaded EVMETOR.ESHOP5.Patch assembly decides whether a missing
             // column class is an error or is handed to the customer extension.
-            var assembly =
+            var patchAssembly =
                 AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().ToString().Split(',')[0] == "EVMETOR.ESHOP5.Patch");
 
 
             // This throws only when the column class is missing and no patch assembly is loaded.
-            if (o == null && assembly == null)
+            if (o == null && patchAssembly == null)
             {
                 throw new Exception("未找到此表格的列配置文件！");
             }
@@ -126,7 +126,6 @@ namespace EVMETOR.ESHOP5.Application.Col
         public static Assembly GetSpecAssembly(string grid)
         {
             var assemName = string.Empty;
-            Assembly assemblyExecuting = null;
             // A two-character prefix entry in AssemDic takes precedence over an entry for the full
             // grid name. Grids with names shorter than two characters throw here.
             var gridFlagStartWith = grid.Substring(0, 2);
@@ -137,21 +136,17 @@ namespace EVMETOR.ESHOP5.Application.Col
                 // folder. For example, a mapped value "X" gives "<site root>\bin\X.dll".
                 var fileName = string.Format("{0}.dll",
                     Path.Combine(HostingEnvironment.MapPath("~/"), "bin", ApplicationConfig.AssemDic[gridFlagStartWith]));
-                var assemblyDyna = Assembly.LoadFrom(fileName);
-                return assemblyDyna;
+                return Assembly.LoadFrom(fileName);
             }
             //指定一个列设置特定的dll
             if (ApplicationConfig.AssemDic.ContainsKey(grid))
             {
                 var fileName = string.Format("{0}.dll",
                     Path.Combine(HostingEnvironment.MapPath("~/"), "bin", ApplicationConfig.AssemDic[grid]));
-                var assemblyDyna = Assembly.LoadFrom(fileName);
-                return assemblyDyna;
+                return Assembly.LoadFrom(fileName);
             }
             // With no AssemDic entry, the column classes are looked for in this assembly.
-            assemblyExecuting = Assembly.GetExecutingAssembly();
-            
-            return assemblyExecuting;
+            return Assembly.GetExecutingAssembly();
         }
 
         public static List<t_sys_grid_column_setting> GetDefaultColumnsFromDtos(string grid)

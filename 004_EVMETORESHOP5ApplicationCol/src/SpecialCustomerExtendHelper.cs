@@ -38,24 +38,24 @@ namespace EVMETOR.ESHOP5.Application.Col
             {
                 // The file on disk and the loaded assembly are checked separately. Both must be
                 // present before the patch is called.
-                Assembly supplierPoint = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
-                if (supplierPoint == null)
+                Assembly patchAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
+                if (patchAssembly == null)
                 {
                     return; //没有插件
                 }
 
-                Type[] types = supplierPoint.GetTypes();
+                Type[] types = patchAssembly.GetTypes();
 
-                bool b = false;
+                bool found = false;
                 int index = 0;
                 for (int i = 0; i < types.Length; i++)
                 {
                     // Only the first interface GetInterfaces returns is compared, and only by its
                     // simple name, not its namespace.
-                    Type baseType = types[i].GetInterfaces().FirstOrDefault();
-                    if (baseType != null && baseType.Name == "IGridColumnCtrlExtend")
+                    Type firstInterface = types[i].GetInterfaces().FirstOrDefault();
+                    if (firstInterface != null && firstInterface.Name == "IGridColumnCtrlExtend")
                     {
-                        b = true;
+                        found = true;
                         index = i;
                         // The first matching type wins, so later implementers in the patch are
                         // ignored.
@@ -63,7 +63,7 @@ namespace EVMETOR.ESHOP5.Application.Col
                     }
                 }
 
-                if (b)
+                if (found)
                 {  
                     // If the patch overloads this name, GetMethod throws AmbiguousMatchException,
                     // which ends up in the catch below.
@@ -91,28 +91,28 @@ namespace EVMETOR.ESHOP5.Application.Col
             }
             try
             {
-                Assembly supplierPoint = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
-                if (supplierPoint == null)
+                Assembly patchAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
+                if (patchAssembly == null)
                 {
                     return; //没有插件
                 }
 
-                Type[] types = supplierPoint.GetTypes();
+                Type[] types = patchAssembly.GetTypes();
 
-                bool b = false;
+                bool found = false;
                 int index = 0;
                 for (int i = 0; i < types.Length; i++)
                 {
-                    Type baseType = types[i].GetInterfaces().FirstOrDefault();
-                    if (baseType != null && baseType.Name == "IGridColumnCtrlExtend")
+                    Type firstInterface = types[i].GetInterfaces().FirstOrDefault();
+                    if (firstInterface != null && firstInterface.Name == "IGridColumnCtrlExtend")
                     {
-                        b = true;
+                        found = true;
                         index = i;
                         break;
                     }
                 }
 
-                if (b)
+                if (found)
                 {
                     MethodInfo m = types[index].GetMethod("DealDefaultPrintColumns2SpecialCustomer");
                     object o = Activator.CreateInstance(types[index]);
@@ -137,28 +137,28 @@ namespace EVMETOR.ESHOP5.Application.Col
             }
             try
             {
-                Assembly supplierPoint = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
-                if (supplierPoint == null)
+                Assembly patchAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
+                if (patchAssembly == null)
                 {
                     return; //没有插件
                 }
 
-                Type[] types = supplierPoint.GetTypes();
+                Type[] types = patchAssembly.GetTypes();
 
-                bool b = false;
+                bool found = false;
                 int index = 0;
                 for (int i = 0; i < types.Length; i++)
                 {
-                    Type baseType = types[i].GetInterfaces().FirstOrDefault();
-                    if (baseType != null && baseType.Name == "IGridColumnCtrlExtend")
+                    Type firstInterface = types[i].GetInterfaces().FirstOrDefault();
+                    if (firstInterface != null && firstInterface.Name == "IGridColumnCtrlExtend")
                     {
-                        b = true;
+                        found = true;
                         index = i;
                         break;
                     }
                 }
 
-                if (b)
+                if (found)
                 {
                     MethodInfo m = types[index].GetMethod("DealColumns2SpecialCustomer");
                     object o = Activator.CreateInstance(types[index]);
@@ -181,28 +181,28 @@ namespace EVMETOR.ESHOP5.Application.Col
             }
             try
             {
-                Assembly supplierPoint = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
-                if (supplierPoint == null)
+                Assembly patchAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
+                if (patchAssembly == null)
                 {
                     return; //没有插件
                 }
 
-                Type[] types = supplierPoint.GetTypes();
+                Type[] types = patchAssembly.GetTypes();
 
-                bool b = false;
+                bool found = false;
                 int index = 0;
                 for (int i = 0; i < types.Length; i++)
                 {
-                    Type baseType = types[i].GetInterfaces().FirstOrDefault();
-                    if (baseType != null && baseType.Name == "IGridColumnCtrlExtend")
+                    Type firstInterface = types[i].GetInterfaces().FirstOrDefault();
+                    if (firstInterface != null && firstInterface.Name == "IGridColumnCtrlExtend")
                     {
-                        b = true;
+                        found = true;
                         index = i;
                         break;
                     }
                 }
 
-                if (b)
+                if (found)
                 {
                     MethodInfo m = types[index].GetMethod("DealPrintColumns2SpecialCustomer");
                     object o = Activator.CreateInstance(types[index]);
@@ -227,28 +227,28 @@ namespace EVMETOR.ESHOP5.Application.Col
             }
             try
             {
-                Assembly supplierPoint = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
-                if (supplierPoint == null)
+                Assembly patchAssembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "EVMETOR.ESHOP5.Patch");
+                if (patchAssembly == null)
                 {
                     return; //没有插件
                 }
 
-                Type[] types = supplierPoint.GetTypes();
+                Type[] types = patchAssembly.GetTypes();
 
-                bool b = false;
+                bool found = false;
                 int index = 0;
                 for (int i = 0; i < types.Length; i++)
                 {
-                    Type baseType = types[i].GetInterfaces().FirstOrDefault();
-                    if (baseType != null && baseType.Name == "IModelCreatingUtil")
+                    Type firstInterface = types[i].GetInterfaces().FirstOrDefault();
+                    if (firstInterface != null && firstInterface.Name == "IModelCreatingUtil")
                     {
-                        b = true;
+                        found = true;
                         index = i;
                         break;
                     }
                 }
 
-                if (b)
+                if (found)
                 {                 
                     MethodInfo m = types[index].GetMethod("OnModelCreating");
                     object o = Activator.CreateInstance(types[index]);

@@ -7,7 +7,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 {
     /// <summary>
     /// Goods receipt entry grid; rows are built without a flag and stamped afterwards, and three
-    /// multi-unit columns are added only when isMutiNo allows.
+    /// multi-unit columns are added only when showMultiUnitColumns allows.
     /// </summary>
     public class PRGrid : IColumnSettings
     {
@@ -41,7 +41,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 
             // The three extra columns are appended after the base rows, so when the setting is off
             // the grid has eleven columns, and fourteen when it is on.
-            if (isMutiNo())
+            if (showMultiUnitColumns())
             {
                 column.Add(multiCol);
                 column.Add(multiqty);
@@ -57,16 +57,16 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
         /// Returns true only when the trade version is "A" and the item_multi_unit setting is on;
         /// any other version returns false whatever the setting says.
         /// </summary>
-        private bool isMutiNo()
+        private bool showMultiUnitColumns()
         {
             // The settings service is resolved from the container on every call, so each Get reads
             // the current settings.
             var setting = ObjectContainer.Resolve<ISysSettingService>();
-            var showMutiUnitCol = setting.ShowSysVarId("item_multi_unit");
+            var showMultiUnitCol = setting.ShowSysVarId("item_multi_unit");
             var versions = setting.TradeVersions();
             if (versions == "A")
             {
-                if (showMutiUnitCol)
+                if (showMultiUnitCol)
                 {
                     return true;
                 }

@@ -42,7 +42,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
             {
                 // Day 5 gives field "amt_5", title "5" and orderIndex 5. The fields of the rows
                 // shown in this grid must use this "amt_" plus day-number pattern.
-                var  t_sys_grid_column_setting = new t_sys_grid_column_setting()
+                list.Add(new t_sys_grid_column_setting()
                 {
                     flag = "RptDailyReport",
                     field = "amt_" + i,
@@ -60,8 +60,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
                     orderIndex = i,
                     editable = "",
                     operId = ""
-                };
-                list.Add(t_sys_grid_column_setting);
+                });
             }
             // sortable is the empty string here rather than "0" or "1", on the remark column and
             // on all day columns.

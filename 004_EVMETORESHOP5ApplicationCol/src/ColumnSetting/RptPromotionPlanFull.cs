@@ -29,7 +29,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
             {
                 new t_sys_grid_column_setting() {flag = flag, field = "plan_no", title = "方案编号", width = 140,formatter= "sheetNo",orderIndex = 0 },
                 new t_sys_grid_column_setting() {flag = flag, field = "plan_name", title = "方案名称", width = 200 , orderIndex = 1},
-                new t_sys_grid_column_setting() {flag = flag, field = "plan_desc", title = "促销方案摘要",hidden="1".ToString(), isPrint="0".ToString(), width = 200 ,orderIndex = 2},
+                new t_sys_grid_column_setting() {flag = flag, field = "plan_desc", title = "促销方案摘要",hidden="1", isPrint="0", width = 200 ,orderIndex = 2},
                 new t_sys_grid_column_setting() {flag = flag, field = "approve_flag", title = "方案状态", width = 70,  align = "center" ,orderIndex = 3},
                 new t_sys_grid_column_setting() {flag = flag, field = "rule_no", title = "促销类型", width = 170, formatter= "ruleNo" ,orderIndex = 4},
                 new t_sys_grid_column_setting() {flag = flag, field = "range_flag", title = "促销范围", width = 80 , formatter = "range" ,orderIndex = 5},

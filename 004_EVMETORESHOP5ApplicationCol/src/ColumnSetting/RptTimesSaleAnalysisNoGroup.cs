@@ -24,7 +24,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
             // item_clsno, item_brand and item_supcust are hidden but still printed. The quantity
             // columns use the "qty" formatter, the tax column uses "rate", and numeric columns are
             // right-aligned while text columns are left-aligned. Headers are always centred.
-            List<t_sys_grid_column_setting> SaleCheckItemGrid = new List<t_sys_grid_column_setting>() {
+            List<t_sys_grid_column_setting> list = new List<t_sys_grid_column_setting>() {
                 new t_sys_grid_column_setting(){ flag = "RptTimesSaleAnalysisNoGroup",field="branch_clsno",title="区域编码",width=80,align="left",halign="center",formatter="",editor="",sortable=Convert.ToString((int)Enums.GridSortEnum.NoSort),hidden=Convert.ToString((int)Enums.YorNEnum.No),checkbox=Convert.ToString((int)Enums.YorNEnum.No),isPrint=Convert.ToString((int)Enums.YorNEnum.Yes),styler="",orderIndex=0,editable="",operId=""},
 new t_sys_grid_column_setting(){ flag = "RptTimesSaleAnalysisNoGroup",field="branch_clsname",title="区域名称",width=80,align="left",halign="center",formatter="",editor="",sortable=Convert.ToString((int)Enums.GridSortEnum.NoSort),hidden=Convert.ToString((int)Enums.YorNEnum.No),checkbox=Convert.ToString((int)Enums.YorNEnum.No),isPrint=Convert.ToString((int)Enums.YorNEnum.Yes),styler="",orderIndex=1,editable="",operId=""},
 new t_sys_grid_column_setting(){ flag = "RptTimesSaleAnalysisNoGroup",field="branch_no",title="分店编码",width=80,align="left",halign="center",formatter="",editor="",sortable=Convert.ToString((int)Enums.GridSortEnum.NoSort),hidden=Convert.ToString((int)Enums.YorNEnum.No),checkbox=Convert.ToString((int)Enums.YorNEnum.No),isPrint=Convert.ToString((int)Enums.YorNEnum.Yes),styler="",orderIndex=2,editable="",operId=""},
@@ -53,7 +53,7 @@ new t_sys_grid_column_setting(){ flag = "RptTimesSaleAnalysisNoGroup",field="ite
             // Returns the list in the order the entries are written. Display order comes from
             // orderIndex, so moving an entry in the initializer without changing its orderIndex
             // does not move the column.
-            return SaleCheckItemGrid;
+            return list;
         }
     }
 }

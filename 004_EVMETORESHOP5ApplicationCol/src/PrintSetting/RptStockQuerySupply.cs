@@ -188,10 +188,10 @@ namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
             // Reads the "SubTradeVersions" system value directly by id. The neighbouring by-branch
             // layout gets the same flag through SubTradeVersion(), so any change to the flag's
             // name or meaning has to be made in both places.
-            var mtitle = configSys.GetSystemValByVarId("SubTradeVersions", "", true);
+            var subTradeVersion = configSys.GetSystemValByVarId("SubTradeVersions", "", true);
             // The comparison is ordinal and case-sensitive, so only exactly "T" drops the
             // consignment columns. A null, empty or any other value keeps them.
-            if (mtitle == "T")
+            if (subTradeVersion == "T")
             {
                 // Removes both consignment columns, jcstock_qty and jcstock_amt, together so that
                 // a quantity is never printed without its amount. RemoveAll does nothing if

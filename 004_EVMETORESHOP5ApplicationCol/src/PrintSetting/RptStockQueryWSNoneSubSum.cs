@@ -480,10 +480,10 @@ namespace EVMETOR.ESHOP5.Application.Col.PrintSetting
             var configSys = ObjectContainer.Resolve<ISysSettingService>();
             // Reads "SubTradeVersions" by id with the same arguments as the supplier layout. The
             // by-branch layout uses SubTradeVersion() for the same decision.
-            var mtitle = configSys.GetSystemValByVarId("SubTradeVersions", "", true);
+            var subTradeVersion = configSys.GetSystemValByVarId("SubTradeVersions", "", true);
             // An ordinal match on exactly "T" is the only value that hides the consignment
             // columns. An empty, null or differently cased value leaves them in.
-            if (mtitle == "T")
+            if (subTradeVersion == "T")
             {
                 // The consignment quantity and amount are removed together. RemoveAll scans the
                 // whole list, so every entry with either field name is dropped.
