@@ -116,22 +116,22 @@ namespace FaceRecognition
             {
                 Dictionary<string, string> _initDictionary = new Dictionary<string, string>();
 
-                char c = (char)2;
-                char c1 = (char)3;
+                char entrySeparator = (char)2;
+                char keyValueSeparator = (char)3;
 
                 if (!string.IsNullOrEmpty(initMsg))
                 {
-                    string[] _spList = initMsg.Split(c);
+                    string[] _spList = initMsg.Split(entrySeparator);
                     if (_spList.Length > 0)
                     {
                         foreach (var _kv in _spList)
                         {
                             if (string.IsNullOrEmpty(_kv))
                                 continue;
-                            string[] _kvArray = _kv.Split(c1);
+                            string[] _kvArray = _kv.Split(keyValueSeparator);
                             if (_kvArray.Length == 2 && _kvArray[0] != null)
                             {
-                                string _key = _kvArray[0].Trim() as String;
+                                string _key = _kvArray[0].Trim();
                                 if (string.IsNullOrEmpty(_key))
                                     continue;
                                 if (!_initDictionary.ContainsKey(_key))
@@ -769,9 +769,9 @@ namespace FaceRecognition
                 throw new IOException("Empty file");
             }
 
-            using (var filestream = new MemoryStream(mybytearray))
+            using (var memoryStream = new MemoryStream(mybytearray))
             {
-                var reader = new AndroidXml.AndroidXmlReader(filestream);
+                var reader = new AndroidXml.AndroidXmlReader(memoryStream);
                 while (reader.Read())
                 {
                     switch (reader.NodeType)

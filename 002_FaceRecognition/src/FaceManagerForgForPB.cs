@@ -70,20 +70,20 @@ namespace FaceRecognition
             {
                 Dictionary<string, string> dicParam = new Dictionary<string, string>();
                 //字段分割符
-                char strAstSplitChar = (char)2;
+                char entrySeparator = (char)2;
                 //字段内部值分隔符
-                char strAstEndInter = (char)3;
+                char keyValueSeparator = (char)3;
 
                 if (!string.IsNullOrEmpty(initMsg))//取值不为空
                 {
-                    string[] pProStr = initMsg.Split(strAstSplitChar);//分割入参
+                    string[] pProStr = initMsg.Split(entrySeparator);//分割入参
                     if (pProStr != null && pProStr.Length > 0)
                     {
                         foreach (string pStr in pProStr)
                         {
                             if (!string.IsNullOrEmpty(pStr))
                             {
-                                string[] pStrVal = pStr.Split(strAstEndInter);
+                                string[] pStrVal = pStr.Split(keyValueSeparator);
                                 if (pStrVal != null && pStrVal.Length == 2)//根据分隔符划分得到的数据
                                 {
                                     if (pStrVal[0] != null && !string.IsNullOrEmpty(pStrVal[0].Trim()))
@@ -315,8 +315,7 @@ namespace FaceRecognition
 
                 //同步数据至服务器
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/sys/clear";
-                String Postdatas = "{}";
-                string Postdata=AESEncrypt(Postdatas,"utf-8",key,"");
+                string Postdata=AESEncrypt("{}","utf-8",key,"");
                 LogWriter.WriteLog("清理数据请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson,"utf-8",key,"");
@@ -445,8 +444,7 @@ namespace FaceRecognition
             try
             {
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/vip/query";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("会员查询请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");
@@ -571,8 +569,7 @@ namespace FaceRecognition
             try
             {
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/pay/query";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("人脸支付查询请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");
@@ -836,14 +833,13 @@ namespace FaceRecognition
         /// <returns></returns>
         private static string GetApkVersion(string path)
         {
-            string para = "AndroidManifest.xml";
-            string strpath = path;
+            string manifestName = "AndroidManifest.xml";
 
-            using (ZipFile zip = ZipFile.Read(strpath))
+            using (ZipFile zip = ZipFile.Read(path))
             {
-                using (System.IO.Stream s = zip[para].OpenReader())
+                using (System.IO.Stream s = zip[manifestName].OpenReader())
                 {
-                    using (System.IO.FileStream streamWriter = System.IO.File.Create(para, (int)s.Length))
+                    using (System.IO.FileStream streamWriter = System.IO.File.Create(manifestName, (int)s.Length))
                     {
                         byte[] content = new byte[s.Length];
                         s.Read(content, 0, content.Length);
@@ -851,7 +847,7 @@ namespace FaceRecognition
                     }
                 }
             }
-            byte[] bufferAll = System.IO.File.ReadAllBytes(para);
+            byte[] bufferAll = System.IO.File.ReadAllBytes(manifestName);
             if (bufferAll.Length == 0)
             {
                 throw new System.IO.IOException("Empty file");
@@ -871,7 +867,7 @@ namespace FaceRecognition
                                 reader.MoveToAttribute(i);
                                 if (reader.Name == "android:versionName")
                                 {
-                                    System.IO.File.Delete(para);
+                                    System.IO.File.Delete(manifestName);
                                     LogWriter.WriteLog("apk版本号：" + reader.Value,false);
                                     return reader.Value;
                                 }
@@ -932,8 +928,7 @@ namespace FaceRecognition
             {
                 //同步数据至服务器
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/sys/clear/vip";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("清会员请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");
@@ -968,8 +963,7 @@ namespace FaceRecognition
             {
                 //同步数据至服务器
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/sys/clear/list";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("清明细请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");
@@ -1004,8 +998,7 @@ namespace FaceRecognition
             {
                 //同步数据至服务器
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/sys/face/disable";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("刷脸按钮置灰请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");
@@ -1040,8 +1033,7 @@ namespace FaceRecognition
             {
                 //同步数据至服务器
                 string httpUrl = "http://" + InitData.ipAddress + ":8090/sys/face/clean";
-                String Postdatas = "{}";
-                string Postdata = AESEncrypt(Postdatas, "utf-8", key, "");
+                string Postdata = AESEncrypt("{}", "utf-8", key, "");
                 LogWriter.WriteLog("重置付款码请求：URL:" + httpUrl + "，Data:{}", false);
                 string returnjson = HttpClient.SendData(ModelType.WeiXin, httpUrl, Postdata, null, true, 30000, 60000);
                 returnjson = AESDecrypt(returnjson, "utf-8", key, "");

@@ -36,7 +36,7 @@ namespace FaceRecognition
         /// True means the camera is stopped or stopping. The capture loop, the frame callback, the
         /// auto and second-screen threads and btn_recog_Click all poll it.
         /// </summary>
-        private bool m_judge = true;
+        private bool m_stopped = true;
         Mat MatImage = null;
         string strGUID = string.Empty;
         internal FrmMicroFace()
@@ -112,8 +112,8 @@ namespace FaceRecognition
         /// In frame pixel coordinates. The expanded face box must lie fully inside it for auto
         /// recognition.
         /// </summary>
-        private Rectangle _targetAngle = new Rectangle(0, 0, 1920, 1080);
-        private float _FaceFont = 0.9f;
+        private Rectangle _targetRect = new Rectangle(0, 0, 1920, 1080);
+        private float _FaceFront = 0.9f;
         private float _FaceBlur = 0.1f;
 
         //  双屏对象
@@ -124,7 +124,7 @@ namespace FaceRecognition
         {
             try
             {
-                if (!m_judge)
+                if (!m_stopped)
                 {
                     // Only while the camera is running does this stop capture, log out of the
                     // portal and abort the worker threads. With the camera already off, the form
@@ -132,8 +132,7 @@ namespace FaceRecognition
                     btn_open_Click(null, null);
                     try
                     {
-                        int retVlaue = 100;
-                        retVlaue = rsFacePortalLogout(ref rsHandle);
+                        rsFacePortalLogout(ref rsHandle);
                         LogWriter.WriteLog("注销登录 ***");
                     }
                     catch (Exception ex)
@@ -195,8 +194,7 @@ namespace FaceRecognition
             admin_s admin = new admin_s();
             admin.phone = SettingData.Acc;
             admin.password = SettingData.Pwd;
-            int sErr = 100;
-            sErr = rsFacePortalLogin(out rsHandle, ref admin);
+            int sErr = rsFacePortalLogin(out rsHandle, ref admin);
             LogWriter.WriteLog("用户登录 ***");
             // A failed login disables the recognise button. The camera is still opened below.
             if (sErr != 0)
@@ -218,9 +216,9 @@ namespace FaceRecognition
         {
             try
             {
-                if (m_judge)
+                if (m_stopped)
                 {
-                    m_judge = false;
+                    m_stopped = false;
                     m_thread = new Thread(new ThreadStart(FaceUsbDataProcess));
                     m_thread.Start();
                     m_thread.IsBackground = true;
@@ -228,8 +226,8 @@ namespace FaceRecognition
                 }
                 else
                 {
-                    m_judge = true;
-                    // This pause gives the capture thread time to see m_judge (it waits 100 ms
+                    m_stopped = true;
+                    // This pause gives the capture thread time to see m_stopped (it waits 100 ms
                     // before Unit) before the button offers to reopen the camera.
                     Thread.Sleep(1000);
                     btn_open.Text = "开启摄像头(&O)";
@@ -262,12 +260,12 @@ namespace FaceRecognition
                 }
                 else
                 {
-                    // Spins until btn_open_Click or btnCancel_Click sets m_judge. Then it stops
+                    // Spins until btn_open_Click or btnCancel_Click sets m_stopped. Then it stops
                     // capture and sends the second screen an empty string with 1 to mark the end
                     // of the feed.
                     while (true)
                     {
-                        if (m_judge)
+                        if (m_stopped)
                         {
                             Thread.Sleep(100);
                             faceCapture.Unit();
@@ -294,7 +292,7 @@ namespace FaceRecognition
                 // including after an exception.
                 if (this.Created && !this.IsDisposed)
                 {
-                    if (!m_judge)
+                    if (!m_stopped)
                     {
                         handle = GCHandle.FromIntPtr(obj);
                         FrmMicroFace grabDlg = (FrmMicroFace)handle.Target;
@@ -317,7 +315,7 @@ namespace FaceRecognition
                                 Rectangle rect = new Rectangle(faceResult[i].face_left, faceResult[i].face_top, faceResult[i].face_width, faceResult[i].face_height);
                                 rectx = ExpandRect(rect, 0.5, frame.Width, frame.Height);
                                 var face = new Mat(frame, rectx);
-                                if (!grabDlg.m_judge)
+                                if (!grabDlg.m_stopped)
                                 {
                                     capture_at = faceResult[i].capture_at;
                                     // MatImage is the cropped face that btn_recog_Click saves and
@@ -337,7 +335,7 @@ namespace FaceRecognition
                                 // Auto recognition starts only in non-registration mode, when no
                                 // auto pass or request is running and the button is enabled. A
                                 // failed login disables the button, so it also blocks this path.
-                                if (_autoRecog && !_autoRecog_ing && !Waiting && !m_judge && btn_recog.Enabled)
+                                if (_autoRecog && !_autoRecog_ing && !Waiting && !m_stopped && btn_recog.Enabled)
                                 {
                                     //  自动人脸识别
                                     _autoRecog_ing = true;
@@ -384,7 +382,7 @@ namespace FaceRecognition
                         if (FaceMarager.MicroImage != null)
                         {
                             //  可进行推送
-                            if (!_isDoubleIng && !m_judge)
+                            if (!_isDoubleIng && !m_stopped)
                             {
                                 _isDoubleIng = true;
                                 if (_doubleTh == null)
@@ -405,7 +403,7 @@ namespace FaceRecognition
                         }
                         // Once stopped, the preview shows the background image instead of the last
                         // frame.
-                        if (grabDlg.m_judge)
+                        if (grabDlg.m_stopped)
                         {
                             WindowsImageShow();
                         }
@@ -554,7 +552,7 @@ namespace FaceRecognition
                 }
                 // Waiting and the disabled button are set before the worker starts, so repeat
                 // clicks and the auto trigger are refused until CallBack resets them.
-                if (m_judge || Waiting)
+                if (m_stopped || Waiting)
                 {
                     return;
                 }
@@ -684,22 +682,22 @@ namespace FaceRecognition
                 {
                     if (this.Created && !this.IsDisposed)
                     {
-                        if (m_judge)
+                        if (m_stopped)
                         {
                             break;
                         }
                         Thread.Sleep(100);
-                        RSCapResult step = _TempResult;
+                        RSCapResult latestResult = _TempResult;
                         // Fires only for a clear frontal face: frontal score above 0.9, blur below
                         // 0.1, height and width strictly between 100 and 400 px, and the expanded
                         // box inside the target area.
-                        if (step.face_front > _FaceFont && step.face_blur < _FaceBlur)
+                        if (latestResult.face_front > _FaceFront && latestResult.face_blur < _FaceBlur)
                         {
-                            if (step.face_height > _minHeight && step.face_width > _minWidth)
+                            if (latestResult.face_height > _minHeight && latestResult.face_width > _minWidth)
                             {
-                                if (step.face_height < _maxHeight && step.face_width < _maxWidth)
+                                if (latestResult.face_height < _maxHeight && latestResult.face_width < _maxWidth)
                                 {
-                                    if (_targetAngle.Contains(rectx))
+                                    if (_targetRect.Contains(rectx))
                                     {
                                         FaceRecog("");
                                         // During this pause _autoRecog_ing stays true, so no new
@@ -732,7 +730,7 @@ namespace FaceRecognition
             {
                 while (true)
                 {
-                    if (m_judge)
+                    if (m_stopped)
                     {
                         break;
                     }
@@ -748,7 +746,7 @@ namespace FaceRecognition
                             bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                             bytes = new byte[ms.Length];
                             ms.Position = 0;
-                            ms.Read(bytes, 0, Convert.ToInt32(bytes.Length));
+                            ms.Read(bytes, 0, bytes.Length);
                         }
                     }
                     string _imageBase64 = Convert.ToBase64String(bytes);

@@ -248,7 +248,7 @@ namespace FaceRecognition
                     string datePath = Path.Combine(rootPath, DateTime.Now.ToString("yyyy-MM-dd"));
                     // The snapshot goes to MicroFaceLog, then a folder per day, then a file named
                     // by the time to the millisecond.
-                    string filePaht = Path.Combine(datePath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
+                    string filePath = Path.Combine(datePath, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".jpg");
 
                     if (!Directory.Exists(rootPath))
                     {
@@ -259,12 +259,12 @@ namespace FaceRecognition
                         Directory.CreateDirectory(datePath);
                     }
 
-                    FaceImage.Save(filePaht);
+                    FaceImage.Save(filePath);
                     inRegister = false;
                     // Cleared first so the dictionary holds only this snapshot's path under
                     // "PicPath".
                     MicroDictionaryV2.MicroDicPath.Clear();
-                    MicroDictionaryV2.MicroDicPath.Add("PicPath", filePaht);
+                    MicroDictionaryV2.MicroDicPath.Add("PicPath", filePath);
                     // The new member's FaceID is the MD5 of a fresh GUID, not a value from the
                     // camera. PicUrl gets the same string.
                     string md5 = HttpClient.GetMD5(Guid.NewGuid().ToString());
@@ -414,10 +414,10 @@ namespace FaceRecognition
                 #endregion
             };
             ws.Connect();
-            MicroCameraV2Model.Faceparam os = new MicroCameraV2Model.Faceparam();
-            os.Cmd = "Start-Track";
-            os.Status = 0;
-            ws.Send(HttpClient.SerializeObject(os));
+            MicroCameraV2Model.Faceparam command = new MicroCameraV2Model.Faceparam();
+            command.Cmd = "Start-Track";
+            command.Status = 0;
+            ws.Send(HttpClient.SerializeObject(command));
         }
 
         /// <summary>
@@ -591,10 +591,10 @@ namespace FaceRecognition
                 #endregion
             };
             wsReg.Connect();
-            MicroCameraV2Model.Faceparam os = new MicroCameraV2Model.Faceparam();
-            os.Cmd = "Start-Recognition";
-            os.Status = 0;
-            wsReg.Send(HttpClient.SerializeObject(os));
+            MicroCameraV2Model.Faceparam command = new MicroCameraV2Model.Faceparam();
+            command.Cmd = "Start-Recognition";
+            command.Status = 0;
+            wsReg.Send(HttpClient.SerializeObject(command));
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace FaceRecognition
 {
     /// <summary>
     /// Drives a native face-capture camera on a worker thread, keeps the latest cropped face, and
-    /// saves and registers snapshots for recognition. m_judge is the run flag: false while the
+    /// saves and registers snapshots for recognition. m_stopped is the run flag: false while the
     /// camera runs, true once stopped.
     /// </summary>
     public class MicroFaceNoWindows
@@ -24,7 +24,7 @@ namespace FaceRecognition
         private Thread m_thread = null;
         private RSFaceSDK.CapFrameCallBackFun CapFrameCall = null;
         private Action<string> callBack = null;
-        private bool m_judge = true;
+        private bool m_stopped = true;
         private Mat MatImage = null;
         private string capture_at = string.Empty;
 
@@ -104,24 +104,24 @@ namespace FaceRecognition
 
         /// <summary>
         /// Toggles the camera. The first call starts the capture thread; a call while running sets
-        /// m_judge back to true, which makes FaceUsbDataProcess release the device and exit.
+        /// m_stopped back to true, which makes FaceUsbDataProcess release the device and exit.
         /// </summary>
         public void CameraOpen()
         {
             try
             {
-                if (m_judge)
+                if (m_stopped)
                 {
                     // Cleared before the thread starts so the capture loop does not see the stop
                     // flag at once.
-                    m_judge = false;
+                    m_stopped = false;
                     m_thread = new Thread(new ThreadStart(FaceUsbDataProcess));
                     m_thread.Start();
                     m_thread.IsBackground = true;
                 }
                 else
                 {
-                    m_judge = true;
+                    m_stopped = true;
                 }
             }
             catch
@@ -146,7 +146,7 @@ namespace FaceRecognition
         {
             // Nothing is done without a current face crop or once the camera has stopped.
             if (MatImage == null) return;
-            if (m_judge) return;
+            if (m_stopped) return;
             // Makes the preview show the "please wait" text until CallBack clears it.
             Waiting = true;
             new Action<string>(e =>
@@ -183,12 +183,12 @@ namespace FaceRecognition
                 MicroDictionary.MicroDicCap.Add("capture_at", capture_at);
 
                 string person_uuid = string.Empty;
-                int RetValue = 0;
+                int retValue = 0;
 
                 RSFaceSDK_EX.FacePortalSDK sdk = new RSFaceSDK_EX.FacePortalSDK();
-                RetValue = 0;
-                LogWriter.WriteLog("return_value: " +RetValue.ToString() +",person_uuid: "+person_uuid, false);
-                 switch (RetValue)
+                retValue = 0;
+                LogWriter.WriteLog("return_value: " +retValue.ToString() +",person_uuid: "+person_uuid, false);
+                 switch (retValue)
                     {
                         case 0:
                             break;
@@ -216,11 +216,11 @@ namespace FaceRecognition
         }
 
         /// <summary>
-        /// Calling CameraOpen while running flips m_judge to true, which stops the capture loop.
+        /// Calling CameraOpen while running flips m_stopped to true, which stops the capture loop.
         /// </summary>
         private void CameraClose()
         {
-            if (!m_judge)
+            if (!m_stopped)
             {
                 CameraOpen();
             }
@@ -228,7 +228,7 @@ namespace FaceRecognition
         }
 
         /// <summary>
-        /// Runs on the capture thread and blocks until m_judge becomes true, then releases the
+        /// Runs on the capture thread and blocks until m_stopped becomes true, then releases the
         /// device through Unit.
         /// </summary>
         private void FaceUsbDataProcess()
@@ -248,10 +248,10 @@ namespace FaceRecognition
                 if (nRet == 0)
                 {
                     // Spins without sleeping; stopping depends only on another thread setting
-                    // m_judge.
+                    // m_stopped.
                     while (true)
                     {
-                        if (m_judge)
+                        if (m_stopped)
                         {
                             _RSFaceSDK.Unit();
                             break;
@@ -269,7 +269,7 @@ namespace FaceRecognition
         int _minWidth = 100; //最小识别宽度
         int _maxHeight = 400; //最大识别高度
         int _maxWidth = 400; //最大识别宽度
-        Rectangle _targetAngle = new Rectangle(420, 0, 1080, 1080);
+        Rectangle _targetRect = new Rectangle(420, 0, 1080, 1080);
 
         /// <summary>
         /// Called by the native SDK for every frame. It always returns 0, even after an exception,
@@ -309,7 +309,7 @@ namespace FaceRecognition
                         Mat roiImage = new Mat(img, rectx);
 
                         //拍照控制
-                        if (sender.m_judge == false)
+                        if (sender.m_stopped == false)
                         {
                             // A crop is kept only while the camera runs; otherwise the stale
                             // snapshot and capture time are dropped.
@@ -442,7 +442,7 @@ namespace FaceRecognition
                     {
                         // The expanded crop must lie wholly inside the 1080x1080 area that starts
                         // at x=420, which covers x 420..1500.
-                        if (_targetAngle.Contains(rectx))
+                        if (_targetRect.Contains(rectx))
                         {
                             CameraRecog();
                             // Keeps _autoRecog_ing set for 5 s after a capture, so automatic

@@ -30,8 +30,7 @@ namespace FaceRecognition
                     "}";
 
             // Returns AsyncSend2Com's result unchanged.
-            int ret = AliTinyAPI.AsyncSend2Com(100, sendContent);
-            return ret;
+            return AliTinyAPI.AsyncSend2Com(100, sendContent);
         }
     }
 }

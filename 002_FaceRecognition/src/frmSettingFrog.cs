@@ -288,18 +288,18 @@ namespace FaceRecognition
                 // Example: "DeviceType", char 3, "WXFrog", char 2, "SN", char 3, "X1" gives two
                 // entries.
                 Dictionary<string, string> redefdictory = new Dictionary<string, string>();
-                var order235 = (char)2;
-                var order3 = (char)3;
+                var entrySeparator = (char)2;
+                var keyValueSeparator = (char)3;
                 if (!string.IsNullOrEmpty(settingDataForPB))
                 {
-                    var paramers = settingDataForPB.Split(order235);
+                    var paramers = settingDataForPB.Split(entrySeparator);
                     if (paramers.Length > 0)
                     {
                         foreach (var item in paramers)
                         {
                             if (!string.IsNullOrEmpty(item))
                             {
-                                var itemarray = item.Split(order3);
+                                var itemarray = item.Split(keyValueSeparator);
                                 // An entry with no char 3, or with more than one, does not give
                                 // exactly two parts and is dropped.
                                 if (itemarray.Length == 2)
@@ -430,15 +430,15 @@ namespace FaceRecognition
             {
                 // Uses the same separators that Load parses. A value containing char 2 or char 3
                 // will not read back as the same entry.
-                var order235 = (char)2;
-                var order3 = (char)3;
+                var entrySeparator = (char)2;
+                var keyValueSeparator = (char)3;
                 var setstr = new System.Text.StringBuilder();
                 foreach (var item in dicSetting)
                 {
                     setstr.Append(item.Key);
-                    setstr.Append(order3);
+                    setstr.Append(keyValueSeparator);
                     setstr.Append(item.Value);
-                    setstr.Append(order235);
+                    setstr.Append(entrySeparator);
                 }
                 // The dictionary always has six entries here. This removes the trailing char 2, so
                 // "A", char 3, "1", char 2, "B", char 3, "2" ends without a separator.

@@ -44,9 +44,9 @@ namespace FaceRecognition.Func.ReadSense
                 // conversion, e.g. 10:15:30.742 with TimeSpace 60 gives 10:14:30.
                 sb.Append(HttpClient.DateTimeToUNIX(
                 DateTime.Parse(DateTime.Now.AddSeconds(-param.TimeSpace).ToString("yyyy-MM-dd HH:mm:ss")), HttpClient.UNIXPrecision).ToString());
-                Dictionary<string, string> heards = new Dictionary<string, string>();
-                heards.Add("authorization", "Bearer " + ((SignInData)param.OtherData).auth_token);
-                string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, heards, false, 30000, 60000);
+                Dictionary<string, string> headers = new Dictionary<string, string>();
+                headers.Add("authorization", "Bearer " + ((SignInData)param.OtherData).auth_token);
+                string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, headers, false, 30000, 60000);
                 // Data stays null when the reply is empty or has no events, yet Status still ends
                 // as Success.
                 List<EventData> dataList = HttpClient.DeserializeObject<List<EventData>>(resultJson);

@@ -47,8 +47,8 @@ namespace FaceRecognition.Func.ReadSense
                 tmpDT = tmpDT.AddSeconds(-param.FaceSettingData.TimeSpace);
                 // The time is formatted and parsed back to drop milliseconds, so from_date falls
                 // on a whole second.
-                DateTime tmpDataTime = DateTime.Parse(tmpDT.ToString("yyyy-MM-dd HH:mm:ss"));
-                url.Append(HttpClient.DateTimeToUNIX(tmpDataTime, HttpClient.UNIXPrecision).ToString());
+                DateTime tmpDateTime = DateTime.Parse(tmpDT.ToString("yyyy-MM-dd HH:mm:ss"));
+                url.Append(HttpClient.DateTimeToUNIX(tmpDateTime, HttpClient.UNIXPrecision).ToString());
                 Dictionary<string, string> tmpHeads = new Dictionary<string, string>();
                 tmpHeads.Add("authorization", "Bearer " + param.FaceSettingData.RsLigSignData.auth_token);
                 string result = HttpClient.SendData(ModelType.ReadSense, url.ToString(), string.Empty, tmpHeads, false);

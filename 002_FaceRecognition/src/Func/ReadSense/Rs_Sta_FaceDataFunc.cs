@@ -43,9 +43,9 @@ namespace FaceRecognition.Func.ReadSense
                 // time is converted.
                 sb.Append(HttpClient.DateTimeToUNIX(
                 DateTime.Parse(DateTime.Now.AddSeconds(-param.FaceSettingData.TimeSpace).ToString("yyyy-MM-dd HH:mm:ss")), HttpClient.UNIXPrecision).ToString());
-                Dictionary<string, string> heards = new Dictionary<string, string>();
-                heards.Add("authorization", "Bearer " + param.FaceSettingData.RsSignData.auth_token);
-                string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, heards, false, 30000, 60000);
+                Dictionary<string, string> headers = new Dictionary<string, string>();
+                headers.Add("authorization", "Bearer " + param.FaceSettingData.RsSignData.auth_token);
+                string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, headers, false, 30000, 60000);
                 List<EventData> dataList = HttpClient.DeserializeObject<List<EventData>>(resultJson);
                 if (dataList != null && dataList.Count > 0)
                 {

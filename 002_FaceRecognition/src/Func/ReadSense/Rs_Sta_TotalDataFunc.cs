@@ -107,9 +107,9 @@ namespace FaceRecognition.Func.ReadSense
 
                         StringBuilder reqstr = new StringBuilder();
                         reqstr.Append(baseUrl + "company/events?return_by=count&event_type=in&from_date=");
-                        // s keeps the URL prefix up to "from_date=". Each bucket rebuilds reqstr
-                        // from its own start time and appends it to s.
-                        string s = reqstr.ToString();
+                        // urlPrefix keeps the URL prefix up to "from_date=". Each bucket rebuilds reqstr
+                        // from its own start time and appends it to urlPrefix.
+                        string urlPrefix = reqstr.ToString();
                         // Always true. The 00:00–01:59 bucket is requested at any hour.
                         if (now.Hour >= 0)
                         {
@@ -120,7 +120,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.zero = resultStr.TryLong(0);
@@ -138,7 +138,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
 
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.two = resultStr.TryLong(0);
@@ -152,7 +152,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
 
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.four = resultStr.TryLong(0);
@@ -166,7 +166,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
 
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.six = resultStr.TryLong(0);
@@ -180,7 +180,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
 
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.eight = resultStr.TryLong(0);
@@ -194,7 +194,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.ten = resultStr.TryLong(0);
@@ -208,7 +208,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.twelve = resultStr.TryLong(0);
@@ -222,7 +222,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.fourteen = resultStr.TryLong(0);
@@ -236,7 +236,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.sixteen = resultStr.TryLong(0);
@@ -250,7 +250,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.eighteen = resultStr.TryLong(0);
@@ -264,7 +264,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
                             
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.twenty = resultStr.TryLong(0);
@@ -278,7 +278,7 @@ namespace FaceRecognition.Func.ReadSense
                             reqstr.Append("&shop_id=");
                             reqstr.Append(shopId);
 
-                            string resultStr = HttpClient.SendData(ModelType.ReadSense, s + reqstr.ToString(),
+                            string resultStr = HttpClient.SendData(ModelType.ReadSense, urlPrefix + reqstr.ToString(),
                                 string.Empty, headDic);
 
                             hoursData.twenty_two = resultStr.TryLong(0);
@@ -307,7 +307,7 @@ namespace FaceRecognition.Func.ReadSense
                 #endregion
 
                 #region 年龄分部
-                List<AgeData> ageDates = null;
+                List<AgeData> ageDataList = null;
                 if (issuccess)
                 {
                     try
@@ -323,10 +323,10 @@ namespace FaceRecognition.Func.ReadSense
 
                         string resultStr = HttpClient.SendData(ModelType.ReadSense, reqstr.ToString(),
                             string.Empty, headDic);
-                        // An empty body leaves ageDates null.
+                        // An empty body leaves ageDataList null.
                         if (!string.IsNullOrEmpty(resultStr))
                         {
-                            ageDates = HttpClient.DeserializeObject<List<AgeData>>(resultStr);
+                            ageDataList = HttpClient.DeserializeObject<List<AgeData>>(resultStr);
                         }
                     }
                     catch (Exception readSenseEx)
@@ -406,13 +406,13 @@ namespace FaceRecognition.Func.ReadSense
                         faceTotalData.FaceHoursData = hoursData;
 
                         List<FaceAgeData> tmpList = new List<FaceAgeData>();
-                        // Throws if the age or gender reply was empty (ageDates or sexData null).
+                        // Throws if the age or gender reply was empty (ageDataList or sexData null).
                         // That exception is only logged, Msg stays unset and Status stays Fail.
-                        for (int i = 0; i < ageDates.Count; i++)
+                        for (int i = 0; i < ageDataList.Count; i++)
                         {
                             // Each AgeData is added as a FaceAgeData, so AgeData must be
                             // assignable to FaceAgeData.
-                            tmpList.Add(ageDates[i]);
+                            tmpList.Add(ageDataList[i]);
                         }
 
                         faceTotalData.FaceAgeDataList = tmpList;

@@ -35,15 +35,15 @@ namespace FaceRecognition.Func.ReadSense
                     }
                 }
 
-                Dictionary<string, string> heards = new Dictionary<string, string>();
-                heards.Add("authorization", "Bearer " + param.FaceSettingData.RsSignData.auth_token);
-                heards.Add("X-Requested-With", "2000");
+                Dictionary<string, string> headers = new Dictionary<string, string>();
+                headers.Add("authorization", "Bearer " + param.FaceSettingData.RsSignData.auth_token);
+                headers.Add("X-Requested-With", "2000");
                 string shopId = param.FaceSettingData.ShopId;
                 // A null shop id becomes an empty query value rather than the text of a null.
                 shopId = shopId == null ? "" : shopId;
                 string url = param.FaceSettingData.Url;
 
-                bool flag = true;
+                bool isSuccess = true;
 
                 #region "总人数-总人群分布-人群性别分布-人群年龄分布"
 
@@ -65,7 +65,7 @@ namespace FaceRecognition.Func.ReadSense
                     sb.Append("&shop_id=");
                     sb.Append(shopId);
 
-                    string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, heards, false, 30000, 60000);
+                    string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, headers, false, 30000, 60000);
                     if (!string.IsNullOrEmpty(resultJson))
                     {
                         downInfo = HttpClient.DeserializeObject<DownInfo<List<AllCountData>>>(resultJson);
@@ -89,9 +89,9 @@ namespace FaceRecognition.Func.ReadSense
                 }
                 catch (Exception ex)
                 {
-                    // Clearing flag skips the hourly request and leaves Data unset with Status
+                    // Clearing isSuccess skips the hourly request and leaves Data unset with Status
                     // Fail.
-                    flag = false;
+                    isSuccess = false;
                     Common.LogWriter.WriteErrLog("获取总人数数据出错", ex);
                     if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("未经授权"))
                     {
@@ -113,7 +113,7 @@ namespace FaceRecognition.Func.ReadSense
 
                 HoursData hoursData = new HoursData();
                 DownInfo<List<AllCountData>> downInfo2 = null;
-                if (flag)
+                if (isSuccess)
                 {
                     try
                     {
@@ -130,7 +130,7 @@ namespace FaceRecognition.Func.ReadSense
                         //人数时段分布数据排序方式： 正序
                         sb.Append("&sort_by=asc");
 
-                        string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, heards, false, 30000, 60000);
+                        string resultJson = HttpClient.SendData(ModelType.ReadSense, sb.ToString(), string.Empty, headers, false, 30000, 60000);
                         if (!string.IsNullOrEmpty(resultJson))
                         {
                             downInfo2 = HttpClient.DeserializeObject<DownInfo<List<AllCountData>>>(resultJson);
@@ -192,7 +192,7 @@ namespace FaceRecognition.Func.ReadSense
                     }
                     catch (Exception ex)
                     {
-                        flag = false;
+                        isSuccess = false;
                         Common.LogWriter.WriteErrLog("获取人数时段分布数据出错", ex);
                         if (!string.IsNullOrEmpty(ex.Message) && ex.Message.Contains("未经授权"))
                         {
@@ -211,7 +211,7 @@ namespace FaceRecognition.Func.ReadSense
 
                 #endregion
 
-                if (flag)
+                if (isSuccess)
                 {
                     try
                     {

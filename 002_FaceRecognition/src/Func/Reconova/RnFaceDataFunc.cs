@@ -45,9 +45,7 @@ namespace FaceRecognition.Func.Reconova
                 datastr.Append("&type=");
                 datastr.Append("1");
                 datastr.Append("&vi=00400300200");
-                string str = datastr.ToString();
-
-                string key = HttpClient.GetMD5(str);
+                string key = HttpClient.GetMD5(datastr.ToString());
 
                 // The body lists the parameters in a different order from the signed string and
                 // appends key last.

@@ -52,9 +52,7 @@ namespace FaceRecognition.Func.Reconova.Register
                 datastr.Append("&phoneNo=");
                 datastr.Append(param.FaceSettingData.Acc);
                 datastr.Append("&vi=00400300200");
-                string str = datastr.ToString();
-
-                string key = HttpClient.GetMD5(str);
+                string key = HttpClient.GetMD5(datastr.ToString());
 
                 // Same order as the signed string, with key appended last.
                 datastr = new StringBuilder();
