@@ -61,7 +61,7 @@ namespace FacePayExample
         }
 
         /// <summary>
-        /// 1. 设备设置窗口：选择设备和地址并保存，返回的设置串再载入窗口
+        /// 设备设置窗口：选择设备和地址并保存，返回的设置串再载入窗口
         /// </summary>
         static void Settings()
         {
@@ -137,7 +137,7 @@ namespace FacePayExample
         static FrogChargeInfo Charge() => new FrogChargeInfo { card_no = "V0001", recharge_amt = 100m };
 
         /// <summary>
-        /// 2-7. 青蛙 / 易捷通终端（HTTP）
+        /// 青蛙 / 易捷通终端（HTTP）
         /// </summary>
         static void Terminal(FaceManagerBase manager, string key)
         {
@@ -184,7 +184,7 @@ namespace FacePayExample
         }
 
         /// <summary>
-        /// 2-7. 蜻蜓设备（串口）
+        /// 蜻蜓设备（串口）
         /// </summary>
         static void Dragonfly()
         {

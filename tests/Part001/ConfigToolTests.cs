@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests.Part001
 {
     /// <summary>
-    /// 001 jobs 1-6: FrmAdd's handlers driven in code under Xvfb, on Mono's registry seeded in a temporary folder.
+    /// FrmAdd's handlers driven in code under Xvfb, on Mono's registry seeded in a temporary folder.
     /// </summary>
     public class ConfigToolTests : IDisposable, IClassFixture<ConfigToolTests.OneRunAtATime>
     {
@@ -119,8 +119,7 @@ namespace Tests.Part001
             timer.Start();
             try
             {
-                var msg = new Message();
-                typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { msg, keys });
+                typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { new Message(), keys });
             }
             finally
             {

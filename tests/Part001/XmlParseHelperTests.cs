@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.Part001
 {
     /// <summary>
-    /// 001 job 7: the service's settings file through XmlParseHelper, on a temporary file.
+    /// The service's settings file through XmlParseHelper, on a temporary file.
     /// </summary>
     public class XmlParseHelperTests : IDisposable
     {
