@@ -23,7 +23,6 @@ namespace FaceRecognition
         private static GCHandle handle;
         private Thread m_thread = null;
         private RSFaceSDK.CapFrameCallBackFun CapFrameCall = null;
-        private Action<string> callBack = null;
         private bool m_stopped = true;
         private Mat MatImage = null;
         private string capture_at = string.Empty;
