@@ -327,9 +327,9 @@ namespace FaceRecognition
                     this.Close();
                     return;
                 }
-                // Called even when no entry survived parsing, so the result may be null and then
-                // the IP fields are hidden.
-                _settingDataEx = FaceInitInfoForPB.DicToSettingData(redefdictory);
+                // Called even when no entry survived parsing; the result then has no DeviceType
+                // and the default branch hides the IP fields.
+                _settingDataEx = FaceInitInfo.DicToSettingData(redefdictory);
                 if (_settingDataEx == null)
                 {
                     this.lbl_ipAddress.Visible = false;
@@ -337,9 +337,9 @@ namespace FaceRecognition
                 }
                 else
                 {
-                    // Only the IP fields are handled here. The other fields are set by the change
-                    // handler that SelectedIndex triggers. Any other DeviceType keeps the index
-                    // chosen in the constructor.
+                    // Only the IP fields and the values are handled here. The visibility of the
+                    // other fields is set by the change handler that SelectedIndex triggers. Any
+                    // other DeviceType keeps the index chosen in the constructor.
                     switch (_settingDataEx.DeviceType)
                     {
                         case @"WXFrog":
@@ -358,6 +358,13 @@ namespace FaceRecognition
                             this.lbl_ipAddress.Visible = true;
                             this.txt_ipAddress.Visible = true;
                             this.txt_ipAddress.InputText = _settingDataEx.ipAddress;
+                            break;
+                        case "AliDragonflyBluetooth":
+                            this.cmb_DeviceType.SelectedIndex = 4;
+                            this.txtSn.InputText = _settingDataEx.Sn;
+                            this.txtAppid.InputText = _settingDataEx.AppId;
+                            this.txtMemberTemplateId.InputText = _settingDataEx.MemberTemplateId;
+                            this.txtPid.InputText = _settingDataEx.Pid;
                             break;
                         default:
                             this.lbl_ipAddress.Visible = false;
@@ -399,7 +406,7 @@ namespace FaceRecognition
                     break;
                 case @"蜻蜓设备（蓝牙连接）":
                     dicSetting.Add("DeviceType", "AliDragonflyBluetooth");
-                    currentSetting.DeviceType = ModelTypeNew.Ejeton;
+                    currentSetting.DeviceType = ModelTypeNew.AliDragonflyBluetooth;
                     break;
                 default:
                     dicSetting.Add("DeviceType", "NONE");

@@ -63,6 +63,10 @@ namespace Tests.Part002
             Assert.Equal("青蛙设备（非串口线连接）", device);
             Assert.Equal("127.0.0.1", shown);
             Assert.Equal("", cancelled);
+
+            // The Bluetooth Dragonfly's own fields reload too, so saving again keeps them.
+            string bluetooth = Pos.Join("DeviceType", "AliDragonflyBluetooth", "ipAddress", "", "SN", "X1", "appid", "A1", "memberTemplateId", "T1", "pid", "P1");
+            Assert.Equal(bluetooth, OpenSetting(bluetooth, form => Find<Button>(form, "btnSave").PerformClick()));
         }
     }
 }

@@ -8,6 +8,7 @@ namespace FaceRecognition.Model
         NONE,
         WXFrog,
         AliDragonfly,
-        Ejeton
+        Ejeton,
+        AliDragonflyBluetooth
     }
 }
