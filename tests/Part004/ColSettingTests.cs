@@ -115,6 +115,13 @@ namespace Tests.Part004
         }
 
         [Fact]
+        public void Branch_item_query_shows_the_supplier_code_and_name_columns()
+        {
+            var columns = ColsDefaultSetting.Clone("RptBranchItemPFQuery");
+            Assert.Equal(new[] { "supcust_no", "main_supcust" }, columns.Where(c => c.title.StartsWith("供应商")).Select(c => c.field));
+        }
+
+        [Fact]
         public void A_preset_row_keeps_what_the_initialiser_sets_over_the_preset()
         {
             var columns = ColsDefaultSetting.Clone("RptGoodSalesAmt");

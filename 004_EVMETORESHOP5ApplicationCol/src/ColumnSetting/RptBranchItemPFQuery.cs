@@ -36,7 +36,7 @@ namespace EVMETOR.ESHOP5.Application.Col.ColumnSetting
 
                     new Entity.t_sys_grid_column_setting(){flag = "RptBranchItemPFQuery",field = "stock_qty",title = "库存",width = 86,align = "right",halign="center",formatter = "qty",editor = "",sortable = "",hidden = "0",checkbox = "",isPrint = "1",styler = "",orderIndex=13,operId = ""},
 
-                    new Entity.t_sys_grid_column_setting(){flag = "RptBranchItemPFQuery",field = "c",title = "供应商编码",width = 100,align = "left",halign="center",formatter = "",editor = "",sortable = "0",hidden = "0",checkbox = "0",isPrint = "0",styler = "",orderIndex=22,editable = "",operId = ""},
+                    new Entity.t_sys_grid_column_setting(){flag = "RptBranchItemPFQuery",field = "supcust_no",title = "供应商编码",width = 100,align = "left",halign="center",formatter = "",editor = "",sortable = "0",hidden = "0",checkbox = "0",isPrint = "0",styler = "",orderIndex=22,editable = "",operId = ""},
                     new Entity.t_sys_grid_column_setting(){flag = "RptBranchItemPFQuery",field = "main_supcust",title = "供应商名称",width = 120,align = "left",halign="center",formatter = "",editor = "",sortable = "",hidden = "0",checkbox = "",isPrint = "0",styler = "",orderIndex=23,editable = "",operId = ""},
 
                     new Entity.t_sys_grid_column_setting(){flag = "RptBranchItemPFQuery",field = "item_clsno",title = "类别编码",width = 90,align = "left",halign="center",formatter = "",editor = "",sortable = "0",hidden = "0",checkbox = "0",isPrint = "1",styler = "",orderIndex=24,editable = "",operId = ""},
