@@ -85,10 +85,15 @@ namespace Tests.Part008
         [Fact]
         public void Download_stores_new_dishes_once()
         {
-            // M001/S001 is already stored; M002 and the three skus of M003 (one without spec id) are new.
+            // M001/S001 is already stored, under an old name in both branches; M002 and the three skus of M003 (one
+            // without spec id) are new.
+            site.Execute("update t_takeaway_items set EItemName='牛肉面' where EItemId='M001'", null);
             Assert.Equal(4, (int)site.Get("TakeOut/DownloadOnlineItemInfo?bind_type=0&poiId=880001")["rows"]);
             Assert.Equal(0, (int)site.Get("TakeOut/DownloadOnlineItemInfo?bind_type=0&poiId=880001")["rows"]);
             Assert.Equal(5, (int)site.Get("TakeOut/QueryItemMappingList?branch_no=0001&bind_type=0&item_range=&item_name=&pageSize=10&pageIndex=1")["data"]["total"]);
+            // The platform's name reaches the downloaded branch's row alone.
+            Assert.Equal(new[] { "红烧牛肉面", "牛肉面" }, new[] { "0001", "0002" }.Select(b => (string)site.Get("TakeOut/QueryItemMappingList?branch_no=" + b
+                + "&bind_type=0&item_range=&item_name=&pageSize=10&pageIndex=1")["data"]["rows"].Single(r => (string)r["EItemId"] == "M001")["EItemName"]));
         }
 
         [Fact]

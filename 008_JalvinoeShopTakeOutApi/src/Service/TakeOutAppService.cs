@@ -272,10 +272,9 @@ where len(branch_no)=4
 
             const string insertsql = "insert into t_takeaway_items(BranchNo,EItemId,EItemName,type,ESpecId,ESpecName,ItemNo) values(@BranchNo,@EItemId,@EItemName,@type1,@ESpecId,@ESpecName,'')";
 
-            // The update is keyed only by platform item id and spec id, with no branch or platform
-            // type filter, so a renamed dish updates every row sharing those ids across all shops
-            // and platforms.
-            const string editsql = " UPDATE t_takeaway_items SET EItemName = @EItemName,ESpecName = @ESpecName WHERE ISNULL(EItemId,'') = ISNULL(@EItemId,'') AND ISNULL(ESpecId,'') = ISNULL(@ESpecId,'') ";
+            // The update is keyed by branch, platform type, platform item id and spec id, the same
+            // rows that were read above.
+            const string editsql = " UPDATE t_takeaway_items SET EItemName = @EItemName,ESpecName = @ESpecName WHERE BranchNo = @BranchNo AND type = @type1 AND ISNULL(EItemId,'') = ISNULL(@EItemId,'') AND ISNULL(ESpecId,'') = ISNULL(@ESpecId,'') ";
             using (IDbConnection conn = Connection)
             {
                 conn.Open();
@@ -300,7 +299,7 @@ where len(branch_no)=4
                         ItemSku item = edit_items[z];
                         try
                         {
-                            conn.Execute(editsql, new { EItemId = item.EItemId, EItemName = item.EItemName, ESpecId = item.ESpecId, ESpecName = item.ESpecName }, trans);
+                            conn.Execute(editsql, new { BranchNo = branch_no, type1 = type, EItemId = item.EItemId, EItemName = item.EItemName, ESpecId = item.ESpecId, ESpecName = item.ESpecName }, trans);
                         }
                         catch (Exception)
                         {
