@@ -82,5 +82,28 @@ namespace Tests.Part001
                 Assert.Equal(new[] { "WeightDb" }, helper.GetAllProducts().Select(p => p.Value));
             }
         }
+
+        [Fact]
+        public void Each_helper_saves_to_the_file_it_loaded()
+        {
+            var other = Path.Combine(Path.GetTempPath(), "p001_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.Copy(_file, other);
+            try
+            {
+                using (var first = new XmlParseHelper(_file))
+                using (var second = new XmlParseHelper(other))
+                {
+                    first.CreateProduct("ESHOP5", "ShopDb");
+                }
+                using (var helper = new XmlParseHelper(other))
+                {
+                    Assert.Empty(helper.GetAllProducts());
+                }
+            }
+            finally
+            {
+                File.Delete(other);
+            }
+        }
     }
 }

@@ -15,10 +15,11 @@ namespace eShopBigDataService
     {
         /// <summary>
         /// This path is static and shared by every instance, so the file-path constructor
-        /// changes it for all instances, not just its own.
+        /// changes it for the instances made after it; each instance saves to its own _path.
         /// </summary>
         private static string XML_PATH = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), GlobalVar.AppServiceFilename + ".xml");
         private XmlDocument _doc;
+        private string _path;
 
         public XmlParseHelper()
         {
@@ -29,16 +30,18 @@ namespace eShopBigDataService
                 CreateXml();
             }
 
+            _path = XML_PATH;
             _doc = new XmlDocument();
             _doc.Load(XML_PATH);
         }
 
         public XmlParseHelper(string configFile)
         {
-            // Assigning the shared static path redirects SaveChanges of every existing instance to
-            // this file too; unlike the default constructor, a missing file is not created and
-            // Load throws.
+            // Assigning the shared static path points helpers made later with the default
+            // constructor at this file too; unlike the default constructor, a missing file is not
+            // created and Load throws.
             XML_PATH = configFile;
+            _path = configFile;
             _doc = new XmlDocument();
             _doc.Load(XML_PATH);
         }
@@ -122,7 +125,7 @@ namespace eShopBigDataService
         /// </summary>
         public void SaveChanges()
         {
-            _doc.Save(XML_PATH);
+            _doc.Save(_path);
         }
         public void CreateProduct(string Key, string Value)
         {
