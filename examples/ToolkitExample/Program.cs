@@ -46,7 +46,7 @@ namespace ToolkitExample
             form.Controls.Add(new SiCheckBox { Text = "Unchecked", Checked = false, Location = new Point(350, 42), Size = new Size(120, 24) });
             form.Controls.Add(new SiCheckBox { Text = "Disabled", Checked = true, Enabled = false, Location = new Point(480, 15), Size = new Size(120, 24) });
 
-            form.Controls.Add(new SiTextBox2 { PlaceHolder = "请输入分店编码", Location = new Point(20, 80) });
+            form.Controls.Add(new SiTextBox2 { PlaceHolder = "请输入分店编码", LabelText = "分店", Location = new Point(20, 80) });
 
             var grid = new SiGridView { Location = new Point(20, 140), Size = new Size(580, 300) };
             grid.Cols = new List<GridViewColumn>

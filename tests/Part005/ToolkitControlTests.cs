@@ -105,15 +105,19 @@ namespace Tests.Part005
         }
 
         [Fact]
-        public void SiTextBox2_draws_its_border_at_its_own_edge_and_shows_the_placeholder()
+        public void SiTextBox2_draws_its_border_at_its_own_edge_and_shows_the_placeholder_label_and_icons()
         {
-            var input = new SiTextBox2 { PlaceHolder = "code", Location = new Point(30, 40) };
+            var input = new SiTextBox2 { PlaceHolder = "code", LabelText = "分店编码", RightIcon = true, Location = new Point(30, 40) };
             using (var form = Host(input))
             {
                 form.Show();
                 Application.DoEvents();
-                var inner = input.Controls.OfType<SiTableLayout>().Single().Controls.OfType<SiTextBox>().Single();
+                var table = input.Controls.OfType<SiTableLayout>().Single();
+                var inner = table.Controls.OfType<SiTextBox>().Single();
                 Assert.Equal("code", inner.Text);
+                var title = input.Controls.OfType<SiLabel>().Single();
+                Assert.Equal(("分店编码", true), (title.Text, title.Visible));
+                Assert.Equal(new[] { 0f, 80f, 10f }, table.ColumnStyles.Cast<ColumnStyle>().Select(c => c.Width));
                 var bmp = Draw(input);
                 Assert.True(Near(bmp.GetPixel(200, 1), Color.Red));
                 Assert.True(Near(bmp.GetPixel(input.Width - 1, 20), Color.Red));

@@ -170,8 +170,9 @@ namespace JalviNo.eShop.BaseLib.Toolkit.Controls
 			base.OnCreateControl();
 
 			// Runs after designer values are applied, so the placeholder is written as real text
-			// into the box.
+			// into the box and the icons and label take their settings.
 			textbox.Text = PlaceHolder;
+			DoLayout();
 		}
 
 
@@ -206,6 +207,7 @@ namespace JalviNo.eShop.BaseLib.Toolkit.Controls
 			}
 			else
 			{
+				lblTitle.Text = LabelText;
 				lblTitle.Visible = true;
 			}
 		}
